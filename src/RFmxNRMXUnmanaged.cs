@@ -864,5 +864,175 @@ public enum RFmxNRMXPiBy2BpskPowerBoostEnabled
     True = 1,
 }
 
+public enum RFmxNRMXPvtAveragingEnabled
+{
+    Disabled = 0,
+    Enabled = 1,
+}
+
+/// <summary>
+/// Log is 1, the number it has in the other averaging type enums.
+/// </summary>
+public enum RFmxNRMXPvtAveragingType
+{
+    Log = 1,
+}
+
+public enum RFmxNRMXPvtMeasurementIntervalAuto
+{
+    False = 0,
+    True = 1,
+}
+
+public enum RFmxNRMXPvtMeasurementMethod
+{
+    Peak = 0,
+    ArbitraryONPower = 1,
+}
+
+public enum RFmxNRMXPvtMeasurementStatus
+{
+    NotComplete = 0,
+    Pass = 1,
+    Fail = 2,
+}
+
+public enum RFmxNRMXReferenceGridAlignmentMode
+{
+    Edge = 0,
+}
+
+/// <summary>
+/// The detected modulation takes the numbers of RFmxNRMXPdschModulationType.
+/// </summary>
+public enum RFmxNRMXSchDetectedModulationType
+{
+    Qpsk = 1,
+    Qam16 = 2,
+    Qam64 = 3,
+    Qam256 = 4,
+    Qam1024 = 5,
+    Psk8 = 100,
+}
+
+public enum RFmxNRMXSemAmplitudeCorrectionType
+{
+    RFCenterFrequency = 0,
+    SpectrumFrequencyBin = 1,
+    OperatingBand = 2,
+}
+
+public enum RFmxNRMXSemAveragingEnabled
+{
+    Disabled = 0,
+    Enabled = 1,
+}
+
+public enum RFmxNRMXSemAveragingType
+{
+    Rms = 0,
+    Log = 1,
+    Scalar = 2,
+    Maximum = 3,
+    Minimum = 4,
+}
+
+public enum RFmxNRMXSemDownlinkMaskType
+{
+    Spec38104_Table_6_6_4_2_1 = 0,
+}
+
+public enum RFmxNRMXSemFftWindow
+{
+    None = 0,
+    FlatTop = 1,
+    Hanning = 2,
+    Hamming = 3,
+    Gaussian = 4,
+    Blackman = 5,
+    BlackmanHarris = 6,
+    KaiserBessel = 7,
+}
+
+public enum RFmxNRMXSemLowerOffsetMeasurementStatus
+{
+    Fail = 0,
+    Pass = 1,
+}
+
+public enum RFmxNRMXSemMeasurementStatus
+{
+    Fail = 0,
+    Pass = 1,
+}
+
+public enum RFmxNRMXSemOffsetLimitFailMask
+{
+    LowerLimitMask = 0,
+}
+
+public enum RFmxNRMXSemOffsetRbwFilterType
+{
+    FftBased = 0,
+    Gaussian = 1,
+    Flat = 2,
+    FlatIntegration = 3,
+}
+
+public enum RFmxNRMXSemOffsetSideband
+{
+    Negative = 0,
+    Positive = 1,
+    Both = 2,
+}
+
+public enum RFmxNRMXSemSweepTimeAuto
+{
+    False = 0,
+    True = 1,
+}
+
+public enum RFmxNRMXSemUplinkMaskType
+{
+    Spec38104_Table_6_5_3_3_1 = 0,
+    Spec38104_Table_6_2_3_2_1 = 1,
+}
+
+public enum RFmxNRMXSemUpperOffsetMeasurementStatus
+{
+    Fail = 0,
+    Pass = 1,
+}
+
+public enum RFmxNRMXSubblockFrequencyDefinition
+{
+    SubblockCenterFrequency = 0,
+}
+
+public enum RFmxNRMXTransmitterArchitecture
+{
+    Generic = 0,
+}
+
+/// <summary>
+/// Manual is 1: the minimum quiet time duration applies only in that mode.
+/// </summary>
+public enum RFmxNRMXTriggerMinimumQuietTimeMode
+{
+    Auto = 0,
+    Manual = 1,
+}
+
+/// <summary>
+/// One member for each trigger that the configure methods set up, and None for no trigger.
+/// </summary>
+public enum RFmxNRMXTriggerType
+{
+    None = 0,
+    DigitalEdge = 1,
+    IQPowerEdge = 2,
+    Software = 3,
+}
+
 #pragma warning restore 1591
 }

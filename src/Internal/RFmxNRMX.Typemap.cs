@@ -303,7 +303,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 // Before throwing, this drops the local cache entry when the driver no longer
                 // knows the configuration. Without it, a failing call on a signal deleted
                 // elsewhere would leave a dead object in the map.
-                if (Session._signalConfigurationMode == RFmxNRMXSignalConfigurationMode.None)
+                if (Session._signalConfigurationMode == RFmxNRMXSignalConfigurationMode.Signal)
                 {
                     // Checks with the driver, so this adds a driver round trip on every error path
                     // of a plain signal session.
