@@ -3,14 +3,20 @@ using NationalInstruments.RFmx.InstrMX;
 
 namespace NationalInstruments.RFmx.NRMX.Tests
 {
-    /// <summary>Gives each test its own instrument session, closed after the test.</summary>
+    /// <summary>Gives each test its own instrument resource and session, closed after the test.</summary>
     public abstract class SessionTest : IDisposable
     {
-        protected readonly RFmxInstrMX Instrument = OpenInstrument();
+        protected readonly string ResourceName = NewResourceName();
+        protected readonly RFmxInstrMX Instrument;
 
-        protected static RFmxInstrMX OpenInstrument()
+        protected SessionTest()
         {
-            return new RFmxInstrMX("RFSA-" + Guid.NewGuid().ToString("N"), "");
+            Instrument = new RFmxInstrMX(ResourceName, "");
+        }
+
+        protected static string NewResourceName()
+        {
+            return "RFSA-" + Guid.NewGuid().ToString("N");
         }
 
         public void Dispose()
