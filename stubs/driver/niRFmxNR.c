@@ -208,6 +208,7 @@ static config_t *add_config(session_t *s, int is_list, const char *name)
         free(c);
         return NULL;
     }
+    c->is_list = is_list;
     c->next = s->configs;
     s->configs = c;
     return c;
