@@ -733,41 +733,13 @@ EXPORT int RFmxNR_SetAttributeString(handle_t h, const char *sel, int32 id, cons
     return set_value(h, sel, id, 0.0, value ? value : "");
 }
 
-EXPORT int RFmxNR_GetAttributeF64(handle_t h, const char *sel, int32 id, double *value)
-{
-    attr_t *a;
-    double number;
-    int status = get_value(h, sel, id, &number, &a);
-    if (status < 0)
-        return status;
-    if (value)
-        *value = number;
-    DONE;
-}
+#define GET_NUMBER(name, type) EXPORT int name(handle_t h, const char *sel, int32 id, type *value) \
+    { attr_t *a; double number; int st_ = get_value(h, sel, id, &number, &a); \
+      if (st_ < 0) { return st_; } if (value) { *value = (type)number; } DONE; }
 
-EXPORT int RFmxNR_GetAttributeI32(handle_t h, const char *sel, int32 id, int32 *value)
-{
-    attr_t *a;
-    double number;
-    int status = get_value(h, sel, id, &number, &a);
-    if (status < 0)
-        return status;
-    if (value)
-        *value = (int32)number;
-    DONE;
-}
-
-EXPORT int RFmxNR_GetAttributeU32(handle_t h, const char *sel, int32 id, int8 *value)
-{
-    attr_t *a;
-    double number;
-    int status = get_value(h, sel, id, &number, &a);
-    if (status < 0)
-        return status;
-    if (value)
-        *value = (int8)number;
-    DONE;
-}
+GET_NUMBER(RFmxNR_GetAttributeF64, double)
+GET_NUMBER(RFmxNR_GetAttributeI32, int32)
+GET_NUMBER(RFmxNR_GetAttributeU32, int8)
 
 EXPORT int RFmxNR_GetAttributeString(handle_t h, const char *sel, int32 id, int32 size, char *value)
 {
@@ -799,17 +771,7 @@ EXPORT int RFmxNR_ResetAttribute(handle_t h, const char *sel, int32 id)
     DONE;
 }
 
-EXPORT int RFmxNR_ResetToDefault(handle_t h, const char *sel)
-{
-    session_t *s;
-    config_t *c;
-    const char *rest;
-    int status = enter_config(h, sel, &s, &c, &rest);
-    if (status < 0)
-        return status;
-    clear_attrs(c);
-    DONE;
-}
+EXPORT int RFmxNR_ResetToDefault(handle_t h, const char *sel) { CHECK_BEGIN(h, sel) clear_attrs(c_); DONE; }
 
 /* ---- configure calls that set attributes ---- */
 
@@ -930,16 +892,7 @@ CHECK_ONLY(RFmxNR_PVTCfgOFFPowerExclusionPeriods, double a, double b)
 CHECK_ONLY(RFmxNR_SelectMeasurements, int32 measurement, int32 enableAllTraces)
 CHECK_ONLY(RFmxNR_WaitForMeasurementComplete, double timeout)
 
-EXPORT int RFmxNR_Commit(handle_t h, const char *sel)
-{
-    session_t *s;
-    config_t *c;
-    const char *rest;
-    int status = enter_config(h, sel, &s, &c, &rest);
-    if (status < 0)
-        return status;
-    DONE;
-}
+EXPORT int RFmxNR_Commit(handle_t h, const char *sel) { CHECK_BEGIN(h, sel) DONE; }
 
 EXPORT int RFmxNR_AbortMeasurements(handle_t h, const char *sel) { return RFmxNR_Commit(h, sel); }
 EXPORT int RFmxNR_ClearNoiseCalibrationDatabase(handle_t h, const char *sel) { return RFmxNR_Commit(h, sel); }
@@ -1022,17 +975,7 @@ EXPORT int RFmxNR_ClearNamedResult(handle_t h, const char *sel)
     DONE;
 }
 
-EXPORT int RFmxNR_ClearAllNamedResults(handle_t h, const char *sel)
-{
-    session_t *s;
-    config_t *c;
-    const char *rest;
-    int status = enter_config(h, sel, &s, &c, &rest);
-    if (status < 0)
-        return status;
-    clear_results(c);
-    DONE;
-}
+EXPORT int RFmxNR_ClearAllNamedResults(handle_t h, const char *sel) { CHECK_BEGIN(h, sel) clear_results(c_); DONE; }
 
 EXPORT int RFmxNR_GetAllNamedResultNames(handle_t h, const char *sel, char *resultNames, int32 size, int32 *actualSize, int32 *defaultResultExists)
 {
