@@ -39,6 +39,7 @@ namespace NationalInstruments.RFmx.NRMX.Tests
         public void ArrayMethodRefusesUnequalLengthsNamingTheArrays()
         {
             RFmxNRMX nr = Instrument.GetNRSignalConfiguration();
+            Assert.Equal(0, nr.Sem.Configuration.ConfigureOffsetFrequencyArray("", new double[2], new double[2], null));
             var ex = Assert.Throws<ArgumentException>(() => nr.Sem.Configuration.ConfigureOffsetFrequencyArray("", new double[2], new double[3], null));
             Assert.Contains("offsetStartFrequency,offsetStopFrequency", ex.Message);
         }
