@@ -273,6 +273,19 @@ static int enter_config(handle_t h, const char *selector, session_t **s, config_
     return 0;
 }
 
+/* Locks and finds the signal or list of a plain name; fails when there is none. */
+static int enter_named(handle_t h, int is_list, const char *name, session_t **s, config_t **c)
+{
+    int status = enter(h, s);
+    if (status < 0)
+        return status;
+    if (!name)
+        return leave(fail(*s, ERR_NULL_ARGUMENT, is_list ? "listName" : "signalName"));
+    if (!(*c = find_config(*s, is_list, name, strlen(name))))
+        return leave(fail(*s, is_list ? ERR_LIST_NOT_FOUND : ERR_SIGNAL_NOT_FOUND, name));
+    return 0;
+}
+
 static attr_t *find_attr(config_t *c, const char *key, int32 id)
 {
     attr_t *a;
@@ -589,13 +602,11 @@ EXPORT int RFmxNR_CloneSignalConfiguration(handle_t h, const char *oldSignalName
     session_t *s;
     config_t *source, *clone;
     attr_t *a;
-    int status = enter(h, &s);
+    int status = enter_named(h, 0, oldSignalName, &s, &source);
     if (status < 0)
         return status;
-    if (!oldSignalName || !newSignalName)
+    if (!newSignalName)
         return leave(fail(s, ERR_NULL_ARGUMENT, "signalName"));
-    if (!(source = find_config(s, 0, oldSignalName, strlen(oldSignalName))))
-        return leave(fail(s, ERR_SIGNAL_NOT_FOUND, oldSignalName));
     if (find_config(s, 0, newSignalName, strlen(newSignalName)))
         return leave(fail(s, ERR_SIGNAL_EXISTS, newSignalName));
     if (!(clone = add_config(s, 0, newSignalName)))
@@ -612,13 +623,9 @@ EXPORT int RFmxNR_DeleteSignalConfiguration(handle_t h, const char *signalName)
 {
     session_t *s;
     config_t *c;
-    int status = enter(h, &s);
+    int status = enter_named(h, 0, signalName, &s, &c);
     if (status < 0)
         return status;
-    if (!signalName)
-        return leave(fail(s, ERR_NULL_ARGUMENT, "signalName"));
-    if (!(c = find_config(s, 0, signalName, strlen(signalName))))
-        return leave(fail(s, ERR_SIGNAL_NOT_FOUND, signalName));
     if (signalName[0]) {
         remove_config(s, c);
     } else {
@@ -667,13 +674,9 @@ EXPORT int RFmxNR_DeleteList(handle_t h, const char *listName)
 {
     session_t *s;
     config_t *c;
-    int status = enter(h, &s);
+    int status = enter_named(h, 1, listName, &s, &c);
     if (status < 0)
         return status;
-    if (!listName)
-        return leave(fail(s, ERR_NULL_ARGUMENT, "listName"));
-    if (!(c = find_config(s, 1, listName, strlen(listName))))
-        return leave(fail(s, ERR_LIST_NOT_FOUND, listName));
     remove_config(s, c);
     DONE;
 }
@@ -682,16 +685,11 @@ EXPORT int RFmxNR_ValidateListStepNumber(handle_t h, const char *listName, int32
 {
     session_t *s;
     config_t *c;
-    int status = enter(h, &s);
+    int status = enter_named(h, 1, listName ? strip_prefix(listName, "list::") : NULL, &s, &c);
     if (status < 0)
         return status;
-    if (!listName)
-        return leave(fail(s, ERR_NULL_ARGUMENT, "listName"));
-    listName = strip_prefix(listName, "list::");
-    if (!(c = find_config(s, 1, listName, strlen(listName))))
-        return leave(fail(s, ERR_LIST_NOT_FOUND, listName));
     if (stepNumber < 0 || stepNumber >= c->steps)
-        return leave(fail(s, ERR_STEP_NOT_FOUND, listName));
+        return leave(fail(s, ERR_STEP_NOT_FOUND, c->name));
     DONE;
 }
 
