@@ -29,6 +29,44 @@ namespace NationalInstruments.RFmx.NRMX.Tests
         }
 
         [Fact]
+        public void SemFetchReflectsAnAnalyzedSpectrum()
+        {
+            RFmxNRMX nr = Instrument.GetNRSignalConfiguration("sig");
+            var analyzed = new Spectrum<float>(2) { StartFrequency = 3.5e9, FrequencyIncrement = 15e3 };
+            analyzed.GetData()[0] = 2f;
+            analyzed.GetData()[1] = 4f;
+            nr.AnalyzeSpectrum1Waveform("", "", analyzed, true, 0);
+
+            Spectrum<float> spectrum = null, compositeMask = null;
+            nr.Sem.Results.FetchSpectrum("", 10.0, ref spectrum, ref compositeMask);
+            Assert.Equal(new[] { 4f, 16f }, spectrum.GetData());
+            Assert.Equal(3.5e9, spectrum.StartFrequency);
+            Assert.Equal(15e3, spectrum.FrequencyIncrement);
+        }
+
+        [Fact]
+        public void PvtMeasurementAndResultPropertiesGiveTheRecord()
+        {
+            RFmxNRMX nr = Instrument.GetNRSignalConfiguration("sig");
+            nr.Pvt.Configuration.ConfigureMeasurementMethod("", RFmxNRMXPvtMeasurementMethod.ArbitraryONPower);
+            nr.Pvt.Configuration.ConfigureOffPowerExclusionPeriods("", 1e-6, 2e-6);
+            nr.AnalyzeIQ1Waveform("", "", SignalConfigurationTests.Record(1e-6, 5e-9, 1f, 3f), true, 0);
+
+            RFmxNRMXPvtMeasurementStatus status;
+            double offPowerBefore, offPowerAfter, onPower, burstWidth, onPowerProperty;
+            nr.Pvt.Results.FetchMeasurement("", 10.0, out status, out offPowerBefore, out offPowerAfter, out onPower, out burstWidth);
+            nr.Pvt.Results.GetAbsoluteONPower("", out onPowerProperty);
+            nr.Pvt.Results.GetMeasurementStatus("", out status);
+            Assert.Equal(6.0, onPower);
+            Assert.Equal(6.0, onPowerProperty);
+            Assert.Equal(RFmxNRMXPvtMeasurementStatus.NotComplete, status);
+
+            AnalogWaveform<float> signalPower = null, absoluteLimit = null;
+            nr.Pvt.Results.FetchSignalPowerTrace("", 10.0, ref signalPower, ref absoluteLimit);
+            Assert.Equal(2, signalPower.SampleCount);
+        }
+
+        [Fact]
         public void AcpConfigureAcceptedAndResultsFetched()
         {
             RFmxNRMX nr = Analyzed();

@@ -104,6 +104,24 @@ namespace NationalInstruments.RFmx.NRMX.Tests
         }
 
         [Fact]
+        public void ResultThatIsNotHeldFailsFetchesAndResultProperties()
+        {
+            RFmxNRMX nr = Instrument.GetNRSignalConfiguration("sig");
+            double value, rmsEvm, peakEvm;
+            var ex = Assert.Throws<ExternalException>(() => nr.ModAcc.Results.GetCompositeRmsEvmMean("", out value));
+            Assert.Contains("-380007", ex.Message);
+
+            nr.Initiate("", "only");
+            nr.ModAcc.Results.FetchCompositeEvm(RFmxNRMX.BuildResultString("only"), 10.0, out rmsEvm, out peakEvm);
+            ex = Assert.Throws<ExternalException>(() => nr.ModAcc.Results.FetchCompositeEvm(RFmxNRMX.BuildResultString("none"), 10.0, out rmsEvm, out peakEvm));
+            Assert.Contains("-380007", ex.Message);
+
+            nr.ClearAllNamedResults("");
+            ex = Assert.Throws<ExternalException>(() => nr.Sem.Results.ComponentCarrier.GetAbsoluteIntegratedPower("", out value));
+            Assert.Contains("-380007", ex.Message);
+        }
+
+        [Fact]
         public void DriverErrorIsThrownWithDescriptionAndCode()
         {
             RFmxNRMX nr = Instrument.GetNRSignalConfiguration("sig");

@@ -4,7 +4,8 @@
  * calls (RFmxInstr_*) that the RFmxInstrMX stand-in makes. It computes no real measurement: it keeps
  * the state that the library's calls rely on (sessions, signals, lists, attributes, results and the
  * last error) and answers from it. A fetched value is the power I*I+Q*Q of each sample of the record
- * last analyzed on that signal; a scalar is their mean; integer results are 0.
+ * last analyzed on that signal; a scalar is their mean; integer results are 0. Result properties
+ * read the same way.
  */
 #include <ctype.h>
 #include <stdarg.h>
@@ -104,7 +105,7 @@ static const char *describe(int32 code)
     case ERR_LIST_NOT_FOUND: return "The list does not exist.";
     case ERR_LIST_EXISTS: return "A list of that name already exists.";
     case ERR_STEP_NOT_FOUND: return "The list step does not exist.";
-    case ERR_NO_RESULT: return "No measurement result: the signal has been neither initiated nor analyzed.";
+    case ERR_NO_RESULT: return "No measurement result: the signal has been neither initiated nor analyzed, or holds no result of that name.";
     case ERR_NULL_ARGUMENT: return "A required argument is null.";
     case ERR_INVALID_SELECTOR: return "The selector string does not name a list.";
     case ERR_RESOURCE_NAME: return "The resource name is empty.";
@@ -393,16 +394,21 @@ static double power(const config_t *c, int32 i)
     return (double)c->record[i].real * c->record[i].real + (double)c->record[i].imaginary * c->record[i].imaginary;
 }
 
-/* Locks and finds a signal with a result to fetch from; gives the mean power of its record. */
+/*
+ * Locks and finds a signal with a result to fetch from, the one that the selector names if it names
+ * one; gives the mean power of its record.
+ */
 static int enter_fetch(handle_t h, const char *selector, config_t **c, double *mean)
 {
     session_t *s;
     const char *rest;
+    char name[256];
     int32 i;
     int status = enter_config(h, selector, &s, c, &rest);
     if (status < 0)
         return status;
-    if ((*c)->result_count == 0)
+    selector_result(selector, name, sizeof name);
+    if ((*c)->result_count == 0 || (name[0] && find_result(*c, name) < 0))
         return leave(fail(s, ERR_NO_RESULT, selector));
     *mean = 0.0;
     for (i = 0; i < (*c)->record_length; i++)
@@ -731,13 +737,21 @@ EXPORT int RFmxNR_SetAttributeString(handle_t h, const char *sel, int32 id, cons
     return set_value(h, sel, id, 0.0, value ? value : "");
 }
 
-#define GET_NUMBER(name, type) EXPORT int name(handle_t h, const char *sel, int32 id, type *value) \
-    { attr_t *a; double number; int st_ = get_value(h, sel, id, &number, &a); \
-      if (st_ < 0) { return st_; } if (value) { *value = (type)number; } DONE; }
+/* The result properties of RFmxNRMXPropertyId (ModAcc, PVT and SEM component carrier results). */
+static int is_result_property(int32 id)
+{
+    return (id >= 62 && id <= 128) || (id >= 153 && id <= 160) || (id >= 190 && id <= 193);
+}
 
-GET_NUMBER(RFmxNR_GetAttributeF64, double)
-GET_NUMBER(RFmxNR_GetAttributeI32, int32)
-GET_NUMBER(RFmxNR_GetAttributeU32, int8)
+/* A result property answers as a fetch does: a double is the mean power, an integer is 0. */
+#define GET_NUMBER(name, type, integer) EXPORT int name(handle_t h, const char *sel, int32 id, type *value) \
+    { attr_t *a; config_t *c; double number; int result = is_result_property(id); \
+      int st_ = result ? enter_fetch(h, sel, &c, &number) : get_value(h, sel, id, &number, &a); \
+      if (st_ < 0) { return st_; } if (value) { *value = result && integer ? 0 : (type)number; } DONE; }
+
+GET_NUMBER(RFmxNR_GetAttributeF64, double, 0)
+GET_NUMBER(RFmxNR_GetAttributeI32, int32, 1)
+GET_NUMBER(RFmxNR_GetAttributeU32, int8, 1)
 
 EXPORT int RFmxNR_GetAttributeString(handle_t h, const char *sel, int32 id, int32 size, char *value)
 {
