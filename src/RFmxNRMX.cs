@@ -3919,7 +3919,7 @@ namespace NationalInstruments.RFmx.NRMX
         }
 
         /// <summary>
-        /// <para>Obtains a signal configuration property for a specified signal name based on the selector string, and then it returns the signal configuration property through the output parameter as sbyte data type. You should call the commit method before calling this method to ensure the signal configuration property has the specified value.</para>
+        /// <para>Obtains a signal configuration property for a specified signal name based on the selector string, and then it returns the signal configuration property through the output parameter as uint data type. You should call the commit method before calling this method to ensure the signal configuration property has the specified value.</para>
         /// </summary>
         /// <param name="selectorString">
         /// <para>Syntax: RFmxInstr::reservedRFmxInstrVar , RFmxInstr::reservedRFmxInstrVar </para>
@@ -3933,7 +3933,7 @@ namespace NationalInstruments.RFmx.NRMX
         /// <para>This parameter returns the value.</para>
         /// </param>
         /// <returns>Returns status code of the method or property.</returns>
-        public int GetAttributeSbyte(string selectorString, int attributeIdentifier, out sbyte value)
+        public int GetAttributeSbyte(string selectorString, int attributeIdentifier, out uint value)
         {
             try
             {
@@ -4081,7 +4081,7 @@ namespace NationalInstruments.RFmx.NRMX
         /// <para>This parameter contains the value.</para>
         /// </param>
         /// <returns>Returns status code of the method or property.</returns>
-        public int SetAttributeSbyte(string selectorString, int attributeIdentifier, sbyte value)
+        public int SetAttributeSbyte(string selectorString, int attributeIdentifier, uint value)
         {
             try
             {
@@ -4516,8 +4516,8 @@ namespace NationalInstruments.RFmx.NRMX
             // Called from the Impl getter, so every instance call that goes through Impl fails
             // once the object is disposed.
             if (IsDisposed) {
-                // The exception text names the kind of object, step or signal, so the caller can
-                // tell which handle was disposed.
+                // The exception text names the kind of object, step, signal or list, so the caller
+                // can tell which handle was disposed.
                 if (_signalConfigurationMode == RFmxNRMXSignalConfigurationMode.Step)
                 {
                     throw RFmxNRMXExceptionBuilder.DisposedObject("NR List Step Configuration");
@@ -4525,6 +4525,10 @@ namespace NationalInstruments.RFmx.NRMX
                 else if (_signalConfigurationMode == RFmxNRMXSignalConfigurationMode.Signal)
                 {
                     throw RFmxNRMXExceptionBuilder.DisposedObject("NR Signal Configuration");
+                }
+                else if (_signalConfigurationMode == RFmxNRMXSignalConfigurationMode.List)
+                {
+                    throw RFmxNRMXExceptionBuilder.DisposedObject("NR List Configuration");
                 }
             }
         }

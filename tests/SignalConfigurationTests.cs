@@ -42,6 +42,11 @@ namespace NationalInstruments.RFmx.NRMX.Tests
             nr.ModAcc.Configuration.GetMeasurementLength("", out length);
             Assert.Equal(RFmxNRMXLinkDirection.Uplink, direction);
             Assert.Equal(2.5e-3, length);
+
+            uint count;
+            nr.SetAttributeSbyte("", (int)RFmxNRMXPropertyId.ModAccAveragingCount, 300u);
+            nr.GetAttributeSbyte("", (int)RFmxNRMXPropertyId.ModAccAveragingCount, out count);
+            Assert.Equal(300u, count);
         }
 
         [Fact]

@@ -226,7 +226,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             return error;
         }
 
-        internal int GetAttributeU32(string selectorString, int attributeID, out sbyte attrVal)
+        internal int GetAttributeU32(string selectorString, int attributeID, out uint attrVal)
         {
             return TestForError(RFmxNRMXNativeMethods.GetAttributeU32(InstrHandle, selectorString, attributeID, out attrVal));
         }
@@ -254,7 +254,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             return TestForError(RFmxNRMXNativeMethods.SetAttributeI32(InstrHandle, selectorString, attributeID, System.Convert.ToInt32(attrVal)));
         }
 
-        internal int SetAttributeU32(string selectorString, int attributeID, sbyte attrVal)
+        internal int SetAttributeU32(string selectorString, int attributeID, uint attrVal)
         {
             return TestForError(RFmxNRMXNativeMethods.SetAttributeU32(InstrHandle, selectorString, attributeID, attrVal));
         }

@@ -57,7 +57,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
 
 #region auto-generated
         // RFmxNRMX_GetAttributeU32
-        internal static int GetAttributeU32 (RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, out sbyte attrVal)
+        internal static int GetAttributeU32 (RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, out uint attrVal)
         {
             return RFmxNR_GetAttributeU32(instrumentHandle, selectorString, attributeID, out attrVal);
         }
@@ -81,7 +81,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         }
 
         // RFmxNRMX_SetAttributeU32
-        internal static int SetAttributeU32 (RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, sbyte attrVal)
+        internal static int SetAttributeU32 (RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, uint attrVal)
         {
             return RFmxNR_SetAttributeU32(instrumentHandle, selectorString, attributeID, attrVal);
         }

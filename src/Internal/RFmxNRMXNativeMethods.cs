@@ -43,12 +43,11 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         private static extern int RFmxNR_GetAttributeString(RFmxInstrMXHandle instrumentHandle, String selectorString, Int32 attributeID, Int32 arraySize, StringBuilder attrVal);
 
         /// <summary>
-        /// This entry point carries a U32 name, but the managed side declares the value as sbyte, a
-        /// one-byte signed type. Callers have to pass and read the value as that exact type,
-        /// because the declared managed type fixes how many bytes are marshaled.
+        /// The value is declared as uint, the unsigned 32-bit type of the entry point, because the
+        /// declared managed type fixes how many bytes are marshaled.
         /// </summary>
         [DllImport(NativeDllName, CallingConvention = CallingConvention.StdCall,EntryPoint = "RFmxNR_GetAttributeU32")]
-        private static extern int RFmxNR_GetAttributeU32(RFmxInstrMXHandle instrumentHandle, String selectorString, Int32 attributeID, out sbyte attrVal);
+        private static extern int RFmxNR_GetAttributeU32(RFmxInstrMXHandle instrumentHandle, String selectorString, Int32 attributeID, out uint attrVal);
 
         [DllImport(NativeDllName, CallingConvention = CallingConvention.StdCall,EntryPoint = "RFmxNR_SetAttributeF64")]
         private static extern int RFmxNR_SetAttributeF64(RFmxInstrMXHandle instrumentHandle, String selectorString, Int32 attributeID, Double attrVal);
@@ -60,11 +59,11 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         private static extern int RFmxNR_SetAttributeString(RFmxInstrMXHandle instrumentHandle, String selectorString, Int32 attributeID, String attrVal);
 
         /// <summary>
-        /// The value is declared as sbyte here as well. The getter and setter must keep the same
+        /// The value is declared as uint here as well. The getter and setter must keep the same
         /// managed type so that values round-trip.
         /// </summary>
         [DllImport(NativeDllName, CallingConvention = CallingConvention.StdCall,EntryPoint = "RFmxNR_SetAttributeU32")]
-        private static extern int RFmxNR_SetAttributeU32(RFmxInstrMXHandle instrumentHandle, String selectorString, Int32 attributeID, sbyte attrVal);
+        private static extern int RFmxNR_SetAttributeU32(RFmxInstrMXHandle instrumentHandle, String selectorString, Int32 attributeID, uint attrVal);
 
         /// <summary>
         /// The old name and new name are both passed as plain strings, old first.

@@ -36,7 +36,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             return GetBool((int)propertyId, selectorString, out value);
         }
 
-        internal int GetSbyte(RFmxNRMXPropertyId propertyId, string selectorString, out sbyte value)
+        internal int GetSbyte(RFmxNRMXPropertyId propertyId, string selectorString, out uint value)
         {
             return GetSbyte((int)propertyId, selectorString, out value);
         }
@@ -61,7 +61,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             return SetBool((int)propertyId, selectorString, value);
         }
 
-        internal int SetSbyte(RFmxNRMXPropertyId propertyId, string selectorString, sbyte value)
+        internal int SetSbyte(RFmxNRMXPropertyId propertyId, string selectorString, uint value)
         {
             return SetSbyte((int)propertyId, selectorString, value);
         }
@@ -95,10 +95,10 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         }
 
         /// <summary>
-        /// Signed byte values go through the unsigned 32-bit accessor; any new byte-sized property
-        /// must use this same pair of get and set paths.
+        /// Unsigned 32-bit values go through the U32 accessor; any new property of that type must
+        /// use this same pair of get and set paths.
         /// </summary>
-        internal int GetSbyte(int propertyId, string selectorString, out sbyte value)
+        internal int GetSbyte(int propertyId, string selectorString, out uint value)
         {
             return Session.Impl.GetAttributeU32(selectorString, propertyId, out value);
         }
@@ -131,7 +131,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         /// Uses the U32 setter to match GetSbyte; changing only one side would read and write the
         /// same property through different native types.
         /// </summary>
-        internal int SetSbyte(int propertyId, string selectorString, sbyte value)
+        internal int SetSbyte(int propertyId, string selectorString, uint value)
         {
             return Session.Impl.SetAttributeU32(selectorString, propertyId, value);
         }

@@ -20,6 +20,7 @@
 
 typedef int32_t int32;
 typedef int8_t int8;
+typedef uint32_t uint32;
 typedef float float32;
 typedef struct { float32 real, imaginary; } NIComplexSingle;
 typedef intptr_t handle_t;
@@ -730,7 +731,7 @@ static int get_value(handle_t h, const char *sel, int32 id, double *number, attr
 
 EXPORT int RFmxNR_SetAttributeF64(handle_t h, const char *sel, int32 id, double value) { return set_value(h, sel, id, value, NULL); }
 EXPORT int RFmxNR_SetAttributeI32(handle_t h, const char *sel, int32 id, int32 value) { return set_value(h, sel, id, value, NULL); }
-EXPORT int RFmxNR_SetAttributeU32(handle_t h, const char *sel, int32 id, int8 value) { return set_value(h, sel, id, value, NULL); }
+EXPORT int RFmxNR_SetAttributeU32(handle_t h, const char *sel, int32 id, uint32 value) { return set_value(h, sel, id, value, NULL); }
 
 EXPORT int RFmxNR_SetAttributeString(handle_t h, const char *sel, int32 id, const char *value)
 {
@@ -751,7 +752,7 @@ static int is_result_property(int32 id)
 
 GET_NUMBER(RFmxNR_GetAttributeF64, double, 0)
 GET_NUMBER(RFmxNR_GetAttributeI32, int32, 1)
-GET_NUMBER(RFmxNR_GetAttributeU32, int8, 1)
+GET_NUMBER(RFmxNR_GetAttributeU32, uint32, 1)
 
 EXPORT int RFmxNR_GetAttributeString(handle_t h, const char *sel, int32 id, int32 size, char *value)
 {
