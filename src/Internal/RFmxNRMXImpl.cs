@@ -9,15 +9,14 @@ namespace NationalInstruments.RFmx.NRMX.Internal
     internal sealed class RFmxNRMXImpl : RFmxNRMXSubObject, System.IDisposable
     {
         /// <summary>
-        /// Change kind passed to OnChanged after a trace fetch refills an AnalogWaveform buffer. It
-        /// is kept as a raw cast so the enum member need not be named.
+        /// Change kind passed to OnChanged after a trace fetch refills an AnalogWaveform buffer.
         /// </summary>
-        private const NationalInstruments.Restricted.WaveformChangeType WaveformDataChanged = (NationalInstruments.Restricted.WaveformChangeType)3;
+        private const NationalInstruments.Restricted.WaveformChangeType WaveformDataChanged = NationalInstruments.Restricted.WaveformChangeType.DataChanged;
         /// <summary>
         /// Spectrum counterpart of WaveformDataChanged, passed to OnChanged after a spectrum fetch
         /// refills the buffer.
         /// </summary>
-        private const NationalInstruments.Restricted.SpectrumChangeType SpectrumDataChanged = (NationalInstruments.Restricted.SpectrumChangeType)3;
+        private const NationalInstruments.Restricted.SpectrumChangeType SpectrumDataChanged = NationalInstruments.Restricted.SpectrumChangeType.DataChanged;
 
         /// <summary>
         /// Set to null by Dispose. Members that reach the driver through InstrHandle dereference
