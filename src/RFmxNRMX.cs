@@ -3939,7 +3939,7 @@ namespace NationalInstruments.RFmx.NRMX
             {
                 SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this);
-                return Properties.GetSbyte(attributeIdentifier, selectorString, out value);
+                return Properties.GetUInt(attributeIdentifier, selectorString, out value);
             }
             finally
             {
@@ -4087,7 +4087,7 @@ namespace NationalInstruments.RFmx.NRMX
             {
                 SessionFunctionLock.EnterReadLock();
                 selectorString = RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this);
-                return Properties.SetSbyte(attributeIdentifier, selectorString, value);
+                return Properties.SetUInt(attributeIdentifier, selectorString, value);
             }
             finally
             {

@@ -42,7 +42,7 @@ namespace NationalInstruments.RFmx.NRMX
             // Declared outside the try so the finally block can run before the value is returned.
             // The compiler accepts the return below because the only path that skips the
             // assignment leaves by an exception.
-            int __result__;
+            int status;
             // The try opens before the lock is taken, so the finally below runs on every exit.
             // That includes an exception thrown by selector validation or by the property read.
             try
@@ -54,12 +54,12 @@ namespace NationalInstruments.RFmx.NRMX
                 // Only the validated and updated selector reaches the property read; the caller's
                 // string goes only to the check. If this throws, the exception leaves through the
                 // finally, so the lock is released and the caller never sees value.
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The status code is returned as is and not inspected here, so a nonzero code is
                 // passed back rather than thrown. Because value is an out parameter, it holds
                 // something after any normal return, even when the status reports an error, so
                 // callers check the status first.
-                __result__ = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsDetectedCellID, __selectorString__, out value);
+                status = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsDetectedCellID, selectorStringOut, out value);
             }
             finally
             {
@@ -71,1309 +71,1309 @@ namespace NationalInstruments.RFmx.NRMX
             // This return runs only after the finally has released the lock, so a caller that
             // reacts to the status by calling back into the session does not do so while this read
             // still holds it.
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetCompositeRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Every getter that goes through Session.Properties takes no timeout and returns
                 // whatever the session currently holds for this property ID. The fetch methods
                 // further down go through Session.Impl and accept a timeout.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsCompositeRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsCompositeRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsPeakEvmMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetCompositePeakEvmMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The property ID alone decides which result is read. Several getters in this
                 // class share the same included doc entry but each passes a different ID.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsCompositePeakEvmMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsCompositePeakEvmMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="BWPIndex  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetCompositePeakEvmBwpIndex(string selectorString, out int value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Reading the peak EVM and its position through separate getters takes and drops
                 // the lock once per call. Nothing here ties those separate reads to one another.
-                __result__ = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsCompositePeakEvmBwpIndex, __selectorString__, out value);
+                status = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsCompositePeakEvmBwpIndex, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="SlotIndex  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetCompositePeakEvmSlotIndex(string selectorString, out int value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Integer result read with GetInt. Pair it with the peak EVM value only when both
                 // were read while no other thread could change the session, since each getter
                 // locks on its own.
-                __result__ = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsCompositePeakEvmSlotIndex, __selectorString__, out value);
+                status = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsCompositePeakEvmSlotIndex, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="SymbolIndex  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetCompositePeakEvmSymbolIndex(string selectorString, out int value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Integer result read with GetInt. The symbol position of the peak is read
                 // independently of the peak value itself.
-                __result__ = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsCompositePeakEvmSymbolIndex, __selectorString__, out value);
+                status = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsCompositePeakEvmSymbolIndex, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsCompositePeakEvmSubcarrierIndex  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetCompositePeakEvmSubcarrierIndex(string selectorString, out int value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Integer result read with GetInt. The subcarrier position is another separate
                 // read from the peak EVM and the other indices.
-                __result__ = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsCompositePeakEvmSubcarrierIndex, __selectorString__, out value);
+                status = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsCompositePeakEvmSubcarrierIndex, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsMagnitudeErrorMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetCompositeRmsMagnitudeErrorMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Double result read with GetDouble. FetchCompositeMagnitudeAndPhaseError returns
                 // this value with the other three magnitude and phase figures in one call.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsCompositeRmsMagnitudeErrorMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsCompositeRmsMagnitudeErrorMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsPeakMagnitudeErrorMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetCompositePeakMagnitudeErrorMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Read on its own lock hold; the combined fetch for magnitude and phase error
                 // returns this value together with the others.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsCompositePeakMagnitudeErrorMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsCompositePeakMagnitudeErrorMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsPhaseErrorMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetCompositeRmsPhaseErrorMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The phase-error pair follows the same pattern as magnitude error: separate
                 // getters here, and a single combined fetch further down.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsCompositeRmsPhaseErrorMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsCompositeRmsPhaseErrorMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsPeakPhaseErrorMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetCompositePeakPhaseErrorMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Last of the four composite error values; FetchCompositeMagnitudeAndPhaseError
                 // returns all four under one lock hold.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsCompositePeakPhaseErrorMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsCompositePeakPhaseErrorMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSCHSymbolPowerMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSchSymbolPowerMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Double result read with GetDouble, keyed by the Sch symbol power property ID.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSchSymbolPowerMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSchSymbolPowerMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSCHDetectedModulationType  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSchDetectedModulationType(string selectorString, out RFmxNRMXSchDetectedModulationType value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // GetInt fills only an int, so the raw code lands in this local first and is
                 // converted afterwards. If GetInt throws, the cast below never runs.
-                int __value__;
-                __result__ = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSchDetectedModulationType, __selectorString__, out __value__);
+                int valueRaw;
+                status = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSchDetectedModulationType, selectorStringOut, out valueRaw);
                 // The cast does not check the integer against the named members of the enum. A
                 // code with no matching member comes through as an unnamed enum value, so a switch
                 // over the result needs a default branch.
-                value = (RFmxNRMXSchDetectedModulationType)__value__;
+                value = (RFmxNRMXSchDetectedModulationType)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPuschDataRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Same included doc entry as the composite RMS EVM getter, but a different
                 // property ID, so this reads the PUSCH data figure.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPuschDataRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPuschDataRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsPeakEvmMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPuschDataPeakEvmMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Peak counterpart of the PUSCH data RMS read. FetchPuschDataEvm returns the two
                 // together from one call.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPuschDataPeakEvmMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPuschDataPeakEvmMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPuschDmrsRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PUSCH DMRS RMS EVM by property ID. FetchPuschDmrsEvm gives the pair in one call.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPuschDmrsRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPuschDmrsRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsPeakEvmMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPuschDmrsPeakEvmMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PUSCH DMRS peak EVM, read under its own lock hold, apart from the RMS value.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPuschDmrsPeakEvmMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPuschDmrsPeakEvmMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPuschPtrsRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PUSCH PTRS RMS EVM by property ID. FetchPuschPtrsEvm gives the pair in one call.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPuschPtrsRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPuschPtrsRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsPeakEvmMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPuschPtrsPeakEvmMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PUSCH PTRS peak EVM, read separately from its RMS counterpart.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPuschPtrsPeakEvmMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPuschPtrsPeakEvmMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPdschQpskRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // One of six PDSCH RMS EVM getters split by modulation. Each reads its own
                 // property ID, so reading one does not refresh the others.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdschQpskRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdschQpskRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPdsch16QamRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The 16QAM figure from that set of six, read under its own lock hold.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdsch16QamRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdsch16QamRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPdsch64QamRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The 64QAM figure, read by its own property ID.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdsch64QamRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdsch64QamRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPdsch256QamRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The 256QAM figure, read by its own property ID.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdsch256QamRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdsch256QamRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPdsch1024QamRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The 1024QAM figure, read by its own property ID.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdsch1024QamRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdsch1024QamRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPdsch8PskRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The 8PSK figure, last of the six modulation-specific PDSCH RMS EVM reads.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdsch8PskRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdsch8PskRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPdschDataRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PDSCH data RMS EVM. FetchPdschDataEvm and FetchPdschDataEvmArray return it
                 // together with the peak value.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdschDataRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdschDataRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsPeakEvmMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPdschDataPeakEvmMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PDSCH data peak EVM, read separately from the RMS value above.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdschDataPeakEvmMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdschDataPeakEvmMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPdschDmrsRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PDSCH DMRS RMS EVM. FetchPdschDmrsEvm returns it with the peak value from one
                 // call.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdschDmrsRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdschDmrsRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsPeakEvmMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPdschDmrsPeakEvmMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PDSCH DMRS peak EVM, read under its own lock hold.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdschDmrsPeakEvmMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdschDmrsPeakEvmMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPdschPtrsRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PDSCH PTRS RMS EVM. FetchPdschPtrsEvm returns it with the peak value from one
                 // call.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdschPtrsRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdschPtrsRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsPeakEvmMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPdschPtrsPeakEvmMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PDSCH PTRS peak EVM, read separately from its RMS counterpart.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdschPtrsPeakEvmMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPdschPtrsPeakEvmMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPssRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PSS RMS EVM. FetchPssEvm returns it with the peak value from one call.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPssRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPssRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsPeakEvmMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPssPeakEvmMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PSS peak EVM, read under its own lock hold.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPssPeakEvmMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPssPeakEvmMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSssRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // SSS RMS EVM. FetchSssEvm returns it with the peak value from one call.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSssRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSssRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsPeakEvmMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSssPeakEvmMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // SSS peak EVM, read separately from the RMS value.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSssPeakEvmMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSssPeakEvmMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPbchDataRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PBCH data RMS EVM. FetchPbchDataEvm returns it with the peak value from one
                 // call.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPbchDataRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPbchDataRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsPeakEvmMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPbchDataPeakEvmMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PBCH data peak EVM, read under its own lock hold.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPbchDataPeakEvmMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPbchDataPeakEvmMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsRmsEvmMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPbchDmrsRmsEvmMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PBCH DMRS RMS EVM. FetchPbchDmrsEvm returns it with the peak value from one
                 // call.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPbchDmrsRmsEvmMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPbchDmrsRmsEvmMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsPeakEvmMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetPbchDmrsPeakEvmMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PBCH DMRS peak EVM, read separately from the RMS value.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPbchDmrsPeakEvmMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsPbchDmrsPeakEvmMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsInBandEmissionMargin  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetInBandEmissionMargin(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // In-band emission margin read as a double with no timeout.
                 // FetchInBandEmissionMargin reads the same kind of figure through the fetch path
                 // with a timeout.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsInBandEmissionMargin, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsInBandEmissionMargin, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSubblockInBandEmissionMargin  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSubblockInBandEmissionMargin(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Subblock-level margin under its own property ID, separate from the
                 // component-level margin above.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSubblockInBandEmissionMargin, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSubblockInBandEmissionMargin, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSpectralFlatnessMarginSlotIndex  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSpectralFlatnessMarginSlotIndex(string selectorString, out int value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Integer slot index read with GetInt, independently of the flatness values it
                 // belongs with.
-                __result__ = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessMarginSlotIndex, __selectorString__, out value);
+                status = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessMarginSlotIndex, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSpectralFlatnessRange1MaximumToRange1Minimum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSpectralFlatnessRange1MaximumToRange1Minimum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Range 1 maximum to range 1 minimum. FetchSpectralFlatness returns all four
                 // cross-range figures in one call.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange1MaximumToRange1Minimum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange1MaximumToRange1Minimum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSpectralFlatnessRange2MaximumToRange2Minimum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSpectralFlatnessRange2MaximumToRange2Minimum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Range 2 maximum to range 2 minimum, second of the four cross-range figures.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange2MaximumToRange2Minimum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange2MaximumToRange2Minimum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSpectralFlatnessRange1MaximumToRange2Minimum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSpectralFlatnessRange1MaximumToRange2Minimum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Range 1 maximum to range 2 minimum, third of the four cross-range figures.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange1MaximumToRange2Minimum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange1MaximumToRange2Minimum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSpectralFlatnessRange2MaximumToRange1Minimum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSpectralFlatnessRange2MaximumToRange1Minimum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Range 2 maximum to range 1 minimum, last of the four cross-range figures.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange2MaximumToRange1Minimum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange2MaximumToRange1Minimum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSpectralFlatnessRange1Maximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSpectralFlatnessRange1Maximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // FetchSpectralFlatnessRange1 also returns this maximum, in the same call as its
                 // subcarrier index.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange1Maximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange1Maximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSpectralFlatnessRange1Minimum1  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSpectralFlatnessRange1Minimum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Range 1 minimum, read here under its own lock hold, apart from its subcarrier
                 // index.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange1Minimum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange1Minimum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSpectralFlatnessRange2Maximum1  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSpectralFlatnessRange2Maximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Range 2 maximum. FetchSpectralFlatnessRange2 returns it together with its
                 // subcarrier index.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange2Maximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange2Maximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSpectralFlatnessRange2Minimum1  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSpectralFlatnessRange2Minimum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Range 2 minimum, read separately from the range 2 indices.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange2Minimum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange2Minimum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSpectralFlatnessRange1MaximumSubcarrierIndex2  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSpectralFlatnessRange1MaximumSubcarrierIndex(string selectorString, out int value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Integer subcarrier index of the range 1 maximum. Read here, it is not tied to a
                 // particular maximum value read in another call.
-                __result__ = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange1MaximumSubcarrierIndex, __selectorString__, out value);
+                status = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange1MaximumSubcarrierIndex, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSpectralFlatnessRange1MinimumSubcarrierIndex2  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSpectralFlatnessRange1MinimumSubcarrierIndex(string selectorString, out int value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Integer subcarrier index of the range 1 minimum, read by its own property ID.
-                __result__ = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange1MinimumSubcarrierIndex, __selectorString__, out value);
+                status = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange1MinimumSubcarrierIndex, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSpectralFlatnessRange2MaximumSubcarrierIndex  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSpectralFlatnessRange2MaximumSubcarrierIndex(string selectorString, out int value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Integer subcarrier index of the range 2 maximum, read by its own property ID.
-                __result__ = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange2MaximumSubcarrierIndex, __selectorString__, out value);
+                status = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange2MaximumSubcarrierIndex, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSpectralFlatnessRange2MinimumSubcarrierIndex2  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSpectralFlatnessRange2MinimumSubcarrierIndex(string selectorString, out int value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Integer subcarrier index of the range 2 minimum, read by its own property ID.
-                __result__ = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange2MinimumSubcarrierIndex, __selectorString__, out value);
+                status = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSpectralFlatnessRange2MinimumSubcarrierIndex, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsComponentCarrierTimeOffsetMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetComponentCarrierTimeOffsetMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Component carrier time offset mean, read as a double with no timeout.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierTimeOffsetMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierTimeOffsetMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsComponentCarrierFrequencyErrorMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetComponentCarrierFrequencyErrorMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Component carrier frequency error mean. FetchFrequencyErrorMean reads a
                 // frequency error through the fetch path with a timeout.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierFrequencyErrorMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierFrequencyErrorMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsComponentCarrierSlotFrequencyErrorMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetComponentCarrierSlotFrequencyErrorMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Per-slot maximum of frequency error, a separate property from the mean above.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierSlotFrequencyErrorMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierSlotFrequencyErrorMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsComponentCarrierSymbolClockErrorMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetComponentCarrierSymbolClockErrorMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Symbol clock error mean, read by its own property ID.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierSymbolClockErrorMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierSymbolClockErrorMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsComponentCarrierSlotIQOriginOffsetMaximum  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetComponentCarrierSlotIQOriginOffsetMaximum(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Per-slot maximum of I/Q origin offset, distinct from the mean read below.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierSlotIQOriginOffsetMaximum, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierSlotIQOriginOffsetMaximum, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsComponentCarrierIQOriginOffsetMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetComponentCarrierIQOriginOffsetMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // I/Q origin offset mean. FetchComponentCarrierIQImpairments returns it together
                 // with gain imbalance and quadrature error.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierIQOriginOffsetMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierIQOriginOffsetMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsComponentCarrierIQGainImbalanceMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetComponentCarrierIQGainImbalanceMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Gain imbalance mean, the second value that FetchComponentCarrierIQImpairments
                 // also returns.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierIQGainImbalanceMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierIQGainImbalanceMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsComponentCarrierQuadratureErrorMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetComponentCarrierQuadratureErrorMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Quadrature error mean, the third value that FetchComponentCarrierIQImpairments
                 // also returns.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierQuadratureErrorMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierQuadratureErrorMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsComponentCarrierIQTimingSkewMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetComponentCarrierIQTimingSkewMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // I/Q timing skew mean. The combined impairments fetch does not include this
                 // value.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierIQTimingSkewMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsComponentCarrierIQTimingSkewMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSubblockLOComponentCarrierIndex  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSubblockLOComponentCarrierIndex(string selectorString, out int value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Integer component carrier index read with GetInt at subblock level.
-                __result__ = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSubblockLOComponentCarrierIndex, __selectorString__, out value);
+                status = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSubblockLOComponentCarrierIndex, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSubblockLOSubcarrierIndex  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSubblockLOSubcarrierIndex(string selectorString, out int value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Integer subcarrier index read with GetInt at subblock level, independently of
                 // the carrier index above.
-                __result__ = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSubblockLOSubcarrierIndex, __selectorString__, out value);
+                status = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsSubblockLOSubcarrierIndex, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsSubblockIQOriginOffsetMean  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetSubblockIQOriginOffsetMean(string selectorString, out double value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Subblock I/Q origin offset mean, separate from the component carrier version
                 // above.
-                __result__ = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSubblockIQOriginOffsetMean, __selectorString__, out value);
+                status = Session.Properties.GetDouble(RFmxNRMXPropertyId.ModAccResultsSubblockIQOriginOffsetMean, selectorStringOut, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/property[@name="ResultsNoiseCompensationApplied  the_RFmxNRMXModAccResultsMX"]/*' />
         public int GetNoiseCompensationApplied(string selectorString, out RFmxNRMXModAccNoiseCompensationApplied value)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Same two-step read as the modulation-type getter: the integer arrives through
                 // GetInt and only then becomes the enum.
-                int __value__;
-                __result__ = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsNoiseCompensationApplied, __selectorString__, out __value__);
+                int valueRaw;
+                status = Session.Properties.GetInt(RFmxNRMXPropertyId.ModAccResultsNoiseCompensationApplied, selectorStringOut, out valueRaw);
                 // As with any enum cast in C#, an integer outside the declared members passes
                 // through unchanged rather than failing here, so comparisons against named members
                 // can all be false.
-                value = (RFmxNRMXModAccNoiseCompensationApplied)__value__;
+                value = (RFmxNRMXModAccNoiseCompensationApplied)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -1409,22 +1409,22 @@ namespace NationalInstruments.RFmx.NRMX
         /// </returns>
         public int FetchPuschDemodulatedBits(string selectorString, double timeout, ref sbyte[] bits)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The bits array is passed by ref, so the caller's array reaches the call and the
                 // result comes back in the same variable, whether or not it is the same instance.
                 // The timeout is passed through unchanged, in seconds.
-                __result__ = Session.Impl.ModAccFetchPuschDemodulatedBits(__selectorString__, timeout, ref bits);
+                status = Session.Impl.ModAccFetchPuschDemodulatedBits(selectorStringOut, timeout, ref bits);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -1462,21 +1462,21 @@ namespace NationalInstruments.RFmx.NRMX
         /// </returns>
         public int FetchPuschDataConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] puschDataConstellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The constellation array is passed by ref, so the caller's array goes in and the
                 // filled one comes back in the same variable. The timeout is handed on as given.
-                __result__ = Session.Impl.ModAccFetchPuschDataConstellationTrace(__selectorString__, timeout, ref puschDataConstellation);
+                status = Session.Impl.ModAccFetchPuschDataConstellationTrace(selectorStringOut, timeout, ref puschDataConstellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -1514,21 +1514,21 @@ namespace NationalInstruments.RFmx.NRMX
         /// </returns>
         public int FetchPuschDmrsConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] puschDmrsConstellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // DMRS constellation fetch with the same by-ref array handling as the PUSCH data
                 // constellation.
-                __result__ = Session.Impl.ModAccFetchPuschDmrsConstellationTrace(__selectorString__, timeout, ref puschDmrsConstellation);
+                status = Session.Impl.ModAccFetchPuschDmrsConstellationTrace(selectorStringOut, timeout, ref puschDmrsConstellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -1566,21 +1566,21 @@ namespace NationalInstruments.RFmx.NRMX
         /// </returns>
         public int FetchPuschPtrsConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] puschPtrsConstellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PTRS constellation fetch with the same by-ref array handling and timeout
                 // pass-through.
-                __result__ = Session.Impl.ModAccFetchPuschPtrsConstellationTrace(__selectorString__, timeout, ref puschPtrsConstellation);
+                status = Session.Impl.ModAccFetchPuschPtrsConstellationTrace(selectorStringOut, timeout, ref puschPtrsConstellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -1616,60 +1616,60 @@ namespace NationalInstruments.RFmx.NRMX
         /// </returns>
         public int FetchRmsEvmPerSubcarrierMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> rmsEvmPerSubcarrierMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // AnalogWaveform<float> is passed by ref, so the instance held by the caller may
                 // be replaced by the returned one.
-                __result__ = Session.Impl.ModAccFetchRmsEvmPerSubcarrierMeanTrace(__selectorString__, timeout, ref rmsEvmPerSubcarrierMean);
+                status = Session.Impl.ModAccFetchRmsEvmPerSubcarrierMeanTrace(selectorStringOut, timeout, ref rmsEvmPerSubcarrierMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchRmsEvmPerSlotMeanTraceRFSAMWaveformSFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchRmsEvmPerSlotMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> rmsEvmPerSlotMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Per-slot RMS EVM trace, with the same by-ref waveform handling as the
                 // per-subcarrier trace.
-                __result__ = Session.Impl.ModAccFetchRmsEvmPerSlotMeanTrace(__selectorString__, timeout, ref rmsEvmPerSlotMean);
+                status = Session.Impl.ModAccFetchRmsEvmPerSlotMeanTrace(selectorStringOut, timeout, ref rmsEvmPerSlotMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchRmsEvmPerSymbolMeanTraceRFSAMWaveformSFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchRmsEvmPerSymbolMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> rmsEvmPerSymbolMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Per-symbol RMS EVM trace, with the same by-ref waveform handling.
-                __result__ = Session.Impl.ModAccFetchRmsEvmPerSymbolMeanTrace(__selectorString__, timeout, ref rmsEvmPerSymbolMean);
+                status = Session.Impl.ModAccFetchRmsEvmPerSymbolMeanTrace(selectorStringOut, timeout, ref rmsEvmPerSymbolMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -1705,59 +1705,59 @@ namespace NationalInstruments.RFmx.NRMX
         /// </returns>
         public int FetchPeakEvmPerSubcarrierMaximumTrace(string selectorString, double timeout, ref AnalogWaveform<float> peakEvmPerSubcarrierMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Peak EVM trace per subcarrier, with the same by-ref waveform handling as the RMS
                 // traces above.
-                __result__ = Session.Impl.ModAccFetchPeakEvmPerSubcarrierMaximumTrace(__selectorString__, timeout, ref peakEvmPerSubcarrierMaximum);
+                status = Session.Impl.ModAccFetchPeakEvmPerSubcarrierMaximumTrace(selectorStringOut, timeout, ref peakEvmPerSubcarrierMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPeakEvmPerSlotMaximumTraceRFSAMWaveformSFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPeakEvmPerSlotMaximumTrace(string selectorString, double timeout, ref AnalogWaveform<float> peakEvmPerSlotMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Peak EVM trace per slot, with the same by-ref waveform handling.
-                __result__ = Session.Impl.ModAccFetchPeakEvmPerSlotMaximumTrace(__selectorString__, timeout, ref peakEvmPerSlotMaximum);
+                status = Session.Impl.ModAccFetchPeakEvmPerSlotMaximumTrace(selectorStringOut, timeout, ref peakEvmPerSlotMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPeakEvmPerSymbolMaximumTraceRFSAMWaveformSFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPeakEvmPerSymbolMaximumTrace(string selectorString, double timeout, ref AnalogWaveform<float> peakEvmPerSymbolMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Peak EVM trace per symbol, with the same by-ref waveform handling.
-                __result__ = Session.Impl.ModAccFetchPeakEvmPerSymbolMaximumTrace(__selectorString__, timeout, ref peakEvmPerSymbolMaximum);
+                status = Session.Impl.ModAccFetchPeakEvmPerSymbolMaximumTrace(selectorStringOut, timeout, ref peakEvmPerSymbolMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -1792,21 +1792,21 @@ namespace NationalInstruments.RFmx.NRMX
         /// </returns>
         public int FetchRmsEvmHighPerSymbolMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> rmsEvmHighPerSymbolMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // High-band per-symbol trace; its low-band counterpart is a separate fetch with
                 // its own lock hold.
-                __result__ = Session.Impl.ModAccFetchRmsEvmHighPerSymbolMeanTrace(__selectorString__, timeout, ref rmsEvmHighPerSymbolMean);
+                status = Session.Impl.ModAccFetchRmsEvmHighPerSymbolMeanTrace(selectorStringOut, timeout, ref rmsEvmHighPerSymbolMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -1841,20 +1841,20 @@ namespace NationalInstruments.RFmx.NRMX
         /// </returns>
         public int FetchRmsEvmLowPerSymbolMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> rmsEvmLowPerSymbolMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Low-band per-symbol trace, fetched apart from the high-band trace above.
-                __result__ = Session.Impl.ModAccFetchRmsEvmLowPerSymbolMeanTrace(__selectorString__, timeout, ref rmsEvmLowPerSymbolMean);
+                status = Session.Impl.ModAccFetchRmsEvmLowPerSymbolMeanTrace(selectorStringOut, timeout, ref rmsEvmLowPerSymbolMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -1889,21 +1889,21 @@ namespace NationalInstruments.RFmx.NRMX
         /// </returns>
         public int FetchFrequencyErrorPerSlotMaximumTrace(string selectorString, double timeout, ref AnalogWaveform<float> frequencyErrorPerSlotMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Per-slot frequency error maximum returned as a waveform rather than a single
                 // double.
-                __result__ = Session.Impl.ModAccFetchFrequencyErrorPerSlotMaximumTrace(__selectorString__, timeout, ref frequencyErrorPerSlotMaximum);
+                status = Session.Impl.ModAccFetchFrequencyErrorPerSlotMaximumTrace(selectorStringOut, timeout, ref frequencyErrorPerSlotMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -1941,22 +1941,22 @@ namespace NationalInstruments.RFmx.NRMX
         /// </returns>
         public int FetchInBandEmissionTrace(string selectorString, double timeout, ref AnalogWaveform<float> inBandEmission, ref AnalogWaveform<float> inBandEmissionMask)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The emission trace and its mask come back from one call under one lock hold, not
                 // from two separate reads. The documented span, subcarrier 0 through 273*12 - 1,
                 // is 0 through 3275, which is 3276 positions.
-                __result__ = Session.Impl.ModAccFetchInBandEmissionTrace(__selectorString__, timeout, ref inBandEmission, ref inBandEmissionMask);
+                status = Session.Impl.ModAccFetchInBandEmissionTrace(selectorStringOut, timeout, ref inBandEmission, ref inBandEmissionMask);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchCompositeMagnitudeAndPhaseErrorArrayFClBeta"]/*' />
@@ -1965,60 +1965,60 @@ namespace NationalInstruments.RFmx.NRMX
         {
             // Hidden from the editor by the EditorBrowsable attribute, but still public and
             // callable. The four arrays are filled by one call under one lock hold.
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
-                __result__ = Session.Impl.ModAccFetchCompositeMagnitudeAndPhaseErrorArray(__selectorString__, timeout, ref compositeRmsMagnitudeErrorMean, ref compositePeakMagnitudeErrorMaximum, ref compositeRmsPhaseErrorMean, ref compositePeakPhaseErrorMaximum);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                status = Session.Impl.ModAccFetchCompositeMagnitudeAndPhaseErrorArray(selectorStringOut, timeout, ref compositeRmsMagnitudeErrorMean, ref compositePeakMagnitudeErrorMaximum, ref compositeRmsPhaseErrorMean, ref compositePeakPhaseErrorMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchSubblockInBandEmissionTraceRFSAMWaveformSComplexFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchSubblockInBandEmissionTrace(string selectorString, double timeout, ref double[] subblockInBandEmission, ref double[] subblockInBandEmissionMask, ref double[] subblockInBandEmissionRBIndices)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Emission, mask and resource block indices come from one call under one lock
                 // hold. Element i of each array therefore comes from the same read.
-                __result__ = Session.Impl.ModAccFetchSubblockInBandEmissionTrace(__selectorString__, timeout, ref subblockInBandEmission, ref subblockInBandEmissionMask, ref subblockInBandEmissionRBIndices);
+                status = Session.Impl.ModAccFetchSubblockInBandEmissionTrace(selectorStringOut, timeout, ref subblockInBandEmission, ref subblockInBandEmissionMask, ref subblockInBandEmissionRBIndices);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchSpectralFlatnessTraceRFSAMWaveformSComplexFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchSpectralFlatnessTrace(string selectorString, double timeout, ref Spectrum<float> spectralFlatness, ref Spectrum<float> spectralFlatnessLowerMask, ref Spectrum<float> spectralFlatnessUpperMask)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The flatness trace and both its masks are filled in one call under one lock
                 // hold. Each is a Spectrum<float>, passed by ref so the caller's instances reach
                 // the call and the filled ones come back in the same variables.
-                __result__ = Session.Impl.ModAccFetchSpectralFlatnessTrace(__selectorString__, timeout, ref spectralFlatness, ref spectralFlatnessLowerMask, ref spectralFlatnessUpperMask);
+                status = Session.Impl.ModAccFetchSpectralFlatnessTrace(selectorStringOut, timeout, ref spectralFlatness, ref spectralFlatnessLowerMask, ref spectralFlatnessUpperMask);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -2053,63 +2053,63 @@ namespace NationalInstruments.RFmx.NRMX
         /// </returns>
         public int FetchCompositeEvm(string selectorString, double timeout, out double compositeRmsEvmMean, out double compositePeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // RMS and peak EVM are both filled by one call under one lock hold, so they are
                 // read together. The documented no-allocation result is NaN, and NaN never
                 // compares equal to itself, so test it with double.IsNaN.
-                __result__ = Session.Impl.ModAccFetchCompositeEvm(__selectorString__, timeout, out compositeRmsEvmMean, out compositePeakEvmMaximum);
+                status = Session.Impl.ModAccFetchCompositeEvm(selectorStringOut, timeout, out compositeRmsEvmMean, out compositePeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchFrequencyErrorMeanF64  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchFrequencyErrorMean(string selectorString, double timeout, out double frequencyErrorMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Returns a single double through out, so it is assigned on every normal return
                 // regardless of the status.
-                __result__ = Session.Impl.ModAccFetchFrequencyErrorMean(__selectorString__, timeout, out frequencyErrorMean);
+                status = Session.Impl.ModAccFetchFrequencyErrorMean(selectorStringOut, timeout, out frequencyErrorMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchCompositeMagnitudeAndPhaseErrorFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchCompositeMagnitudeAndPhaseError(string selectorString, double timeout, out double compositeRmsMagnitudeErrorMean, out double compositePeakMagnitudeErrorMaximum, out double compositeRmsPhaseErrorMean, out double compositePeakPhaseErrorMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. All four magnitude and phase figures come
                 // back under one lock hold, unlike the four separate getters.
-                __result__ = Session.Impl.ModAccFetchCompositeMagnitudeAndPhaseError(__selectorString__, timeout, out compositeRmsMagnitudeErrorMean, out compositePeakMagnitudeErrorMaximum, out compositeRmsPhaseErrorMean, out compositePeakPhaseErrorMaximum);
+                status = Session.Impl.ModAccFetchCompositeMagnitudeAndPhaseError(selectorStringOut, timeout, out compositeRmsMagnitudeErrorMean, out compositePeakMagnitudeErrorMaximum, out compositeRmsPhaseErrorMean, out compositePeakPhaseErrorMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -2144,21 +2144,21 @@ namespace NationalInstruments.RFmx.NRMX
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchComponentCarrierIQImpairments(string selectorString, double timeout, out double componentCarrierIQOriginOffsetMean, out double componentCarrierIQGainImbalanceMean, out double componentCarrierIQQuadratureErrorMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. Origin offset, gain imbalance and quadrature
                 // error come from one call.
-                __result__ = Session.Impl.ModAccFetchComponentCarrierIQImpairments(__selectorString__, timeout, out componentCarrierIQOriginOffsetMean, out componentCarrierIQGainImbalanceMean, out componentCarrierIQQuadratureErrorMean);
+                status = Session.Impl.ModAccFetchComponentCarrierIQImpairments(selectorStringOut, timeout, out componentCarrierIQOriginOffsetMean, out componentCarrierIQGainImbalanceMean, out componentCarrierIQQuadratureErrorMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -2195,21 +2195,21 @@ namespace NationalInstruments.RFmx.NRMX
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPuschDataEvm(string selectorString, double timeout, out double puschDataRmsEvmMean, out double puschDataPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. Fills the PUSCH data RMS and peak EVM
                 // together.
-                __result__ = Session.Impl.ModAccFetchPuschDataEvm(__selectorString__, timeout, out puschDataRmsEvmMean, out puschDataPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPuschDataEvm(selectorStringOut, timeout, out puschDataRmsEvmMean, out puschDataPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -2246,21 +2246,21 @@ namespace NationalInstruments.RFmx.NRMX
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPuschDmrsEvm(string selectorString, double timeout, out double puschDmrsRmsEvmMean, out double puschDmrsPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. Fills the PUSCH DMRS RMS and peak EVM
                 // together.
-                __result__ = Session.Impl.ModAccFetchPuschDmrsEvm(__selectorString__, timeout, out puschDmrsRmsEvmMean, out puschDmrsPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPuschDmrsEvm(selectorStringOut, timeout, out puschDmrsRmsEvmMean, out puschDmrsPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -2297,215 +2297,215 @@ namespace NationalInstruments.RFmx.NRMX
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPuschPtrsEvm(string selectorString, double timeout, out double puschPtrsRmsEvmMean, out double puschPtrsPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. Fills the PUSCH PTRS RMS and peak EVM
                 // together.
-                __result__ = Session.Impl.ModAccFetchPuschPtrsEvm(__selectorString__, timeout, out puschPtrsRmsEvmMean, out puschPtrsPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPuschPtrsEvm(selectorStringOut, timeout, out puschPtrsRmsEvmMean, out puschPtrsPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchPuschSymbolPowerF64Beta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPuschSymbolPower(string selectorString, double timeout, out double puschDataPowerMean, out double puschDmrsPowerMean, out double puschPtrsPowerMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. Data, DMRS and PTRS power means come from one
                 // call.
-                __result__ = Session.Impl.ModAccFetchPuschSymbolPower(__selectorString__, timeout, out puschDataPowerMean, out puschDmrsPowerMean, out puschPtrsPowerMean);
+                status = Session.Impl.ModAccFetchPuschSymbolPower(selectorStringOut, timeout, out puschDataPowerMean, out puschDmrsPowerMean, out puschPtrsPowerMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPdschDemodulatedBitsRFSAMWaveformSInt8  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPdschDemodulatedBits(string selectorString, double timeout, ref sbyte[] bits)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PDSCH counterpart of the PUSCH bit fetch: the sbyte array is passed by ref and
                 // the timeout is passed through.
-                __result__ = Session.Impl.ModAccFetchPdschDemodulatedBits(__selectorString__, timeout, ref bits);
+                status = Session.Impl.ModAccFetchPdschDemodulatedBits(selectorStringOut, timeout, ref bits);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPdschDmrsConstellationTraceRFSAMWaveformSComplexFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPdschDmrsConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] pdschDmrsConstellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PDSCH DMRS constellation, passed by ref like the PUSCH constellation fetches.
-                __result__ = Session.Impl.ModAccFetchPdschDmrsConstellationTrace(__selectorString__, timeout, ref pdschDmrsConstellation);
+                status = Session.Impl.ModAccFetchPdschDmrsConstellationTrace(selectorStringOut, timeout, ref pdschDmrsConstellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPdschPtrsConstellationTraceRFSAMWaveformSComplexFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPdschPtrsConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] pdschPtrsConstellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PDSCH PTRS constellation, passed by ref in the same way.
-                __result__ = Session.Impl.ModAccFetchPdschPtrsConstellationTrace(__selectorString__, timeout, ref pdschPtrsConstellation);
+                status = Session.Impl.ModAccFetchPdschPtrsConstellationTrace(selectorStringOut, timeout, ref pdschPtrsConstellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPdschQpskConstellationTraceRFSAMWaveformSComplexFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPdschQpskConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] qpskConstellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // QPSK constellation fetch. Each modulation has its own fetch, and each takes the
                 // lock separately.
-                __result__ = Session.Impl.ModAccFetchPdschQpskConstellationTrace(__selectorString__, timeout, ref qpskConstellation);
+                status = Session.Impl.ModAccFetchPdschQpskConstellationTrace(selectorStringOut, timeout, ref qpskConstellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPdsch16QamConstellationTraceRFSAMWaveformSComplexFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPdsch16QamConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] qam16Constellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // 16QAM constellation fetch, with its own lock hold.
-                __result__ = Session.Impl.ModAccFetchPdsch16QamConstellationTrace(__selectorString__, timeout, ref qam16Constellation);
+                status = Session.Impl.ModAccFetchPdsch16QamConstellationTrace(selectorStringOut, timeout, ref qam16Constellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPdsch64QamConstellationTraceRFSAMWaveformSComplexFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPdsch64QamConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] qam64Constellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // 64QAM constellation fetch, with its own lock hold.
-                __result__ = Session.Impl.ModAccFetchPdsch64QamConstellationTrace(__selectorString__, timeout, ref qam64Constellation);
+                status = Session.Impl.ModAccFetchPdsch64QamConstellationTrace(selectorStringOut, timeout, ref qam64Constellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPdsch256QamConstellationTraceRFSAMWaveformSComplexFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPdsch256QamConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] qam256Constellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // 256QAM constellation fetch, with its own lock hold.
-                __result__ = Session.Impl.ModAccFetchPdsch256QamConstellationTrace(__selectorString__, timeout, ref qam256Constellation);
+                status = Session.Impl.ModAccFetchPdsch256QamConstellationTrace(selectorStringOut, timeout, ref qam256Constellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPdsch1024QamConstellationTraceRFSAMWaveformSComplexFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPdsch1024QamConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] qam1024Constellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // 1024QAM constellation fetch, with its own lock hold.
-                __result__ = Session.Impl.ModAccFetchPdsch1024QamConstellationTrace(__selectorString__, timeout, ref qam1024Constellation);
+                status = Session.Impl.ModAccFetchPdsch1024QamConstellationTrace(selectorStringOut, timeout, ref qam1024Constellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPdsch8PskConstellationTraceRFSAMWaveformSComplexFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPdsch8PskConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] psk8Constellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // 8PSK constellation fetch, last of the modulation-specific set.
-                __result__ = Session.Impl.ModAccFetchPdsch8PskConstellationTrace(__selectorString__, timeout, ref psk8Constellation);
+                status = Session.Impl.ModAccFetchPdsch8PskConstellationTrace(selectorStringOut, timeout, ref psk8Constellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <summary>
@@ -2537,745 +2537,745 @@ namespace NationalInstruments.RFmx.NRMX
         /// </returns>
         public int FetchPssConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] pssConstellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PSS constellation, with the same by-ref ComplexSingle array handling as the
                 // other constellation fetches.
-                __result__ = Session.Impl.ModAccFetchPssConstellationTrace(__selectorString__, timeout, ref pssConstellation);
+                status = Session.Impl.ModAccFetchPssConstellationTrace(selectorStringOut, timeout, ref pssConstellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchSssConstellationTraceRFSAMWaveformSComplexFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchSssConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] sssConstellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // SSS constellation, fetched separately from PSS.
-                __result__ = Session.Impl.ModAccFetchSssConstellationTrace(__selectorString__, timeout, ref sssConstellation);
+                status = Session.Impl.ModAccFetchSssConstellationTrace(selectorStringOut, timeout, ref sssConstellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPbchDataConstellationTraceRFSAMWaveformSComplexFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPbchDataConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] pbchDataConstellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PBCH data constellation, with by-ref array handling.
-                __result__ = Session.Impl.ModAccFetchPbchDataConstellationTrace(__selectorString__, timeout, ref pbchDataConstellation);
+                status = Session.Impl.ModAccFetchPbchDataConstellationTrace(selectorStringOut, timeout, ref pbchDataConstellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPbchDmrsConstellationTraceRFSAMWaveformSComplexFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPbchDmrsConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] pbchDmrsConstellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PBCH DMRS constellation, fetched apart from the PBCH data constellation.
-                __result__ = Session.Impl.ModAccFetchPbchDmrsConstellationTrace(__selectorString__, timeout, ref pbchDmrsConstellation);
+                status = Session.Impl.ModAccFetchPbchDmrsConstellationTrace(selectorStringOut, timeout, ref pbchDmrsConstellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPdschDataConstellationTraceRFSAMWaveformSComplexFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPdschDataConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] pdschDataConstellation)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PDSCH data constellation. This is separate from the modulation-specific fetches
                 // above.
-                __result__ = Session.Impl.ModAccFetchPdschDataConstellationTrace(__selectorString__, timeout, ref pdschDataConstellation);
+                status = Session.Impl.ModAccFetchPdschDataConstellationTrace(selectorStringOut, timeout, ref pdschDataConstellation);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchPdschSymbolPowerFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPdschSymbolPowerArray(string selectorString, double timeout, ref double[] pdschDataPowerMean, ref double[] pdschDmrsPowerMean, ref double[] pdschPtrsPowerMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The array form of FetchPdschSymbolPower:
                 // three arrays are filled in one call.
-                __result__ = Session.Impl.ModAccFetchPdschSymbolPowerArray(__selectorString__, timeout, ref pdschDataPowerMean, ref pdschDmrsPowerMean, ref pdschPtrsPowerMean);
+                status = Session.Impl.ModAccFetchPdschSymbolPowerArray(selectorStringOut, timeout, ref pdschDataPowerMean, ref pdschDmrsPowerMean, ref pdschPtrsPowerMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchPdschEvmDataFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPdschDataEvmArray(string selectorString, double timeout, ref double[] pdschDataRmsEvmMean, ref double[] pdschDataPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The array form of FetchPdschDataEvm, with RMS
                 // and peak arrays filled together.
-                __result__ = Session.Impl.ModAccFetchPdschDataEvmArray(__selectorString__, timeout, ref pdschDataRmsEvmMean, ref pdschDataPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPdschDataEvmArray(selectorStringOut, timeout, ref pdschDataRmsEvmMean, ref pdschDataPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchPdschEvmDmrsFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPdschDmrsEvmArray(string selectorString, double timeout, ref double[] pdschDmrsRmsEvmMean, ref double[] pdschDmrsPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The array form of FetchPdschDmrsEvm.
-                __result__ = Session.Impl.ModAccFetchPdschDmrsEvmArray(__selectorString__, timeout, ref pdschDmrsRmsEvmMean, ref pdschDmrsPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPdschDmrsEvmArray(selectorStringOut, timeout, ref pdschDmrsRmsEvmMean, ref pdschDmrsPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchPdschSymbolPowerFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPdschSymbolPower(string selectorString, double timeout, out double pdschDataPowerMean, out double pdschDmrsPowerMean, out double pdschPtrsPowerMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The scalar form: three out doubles from one
                 // call.
-                __result__ = Session.Impl.ModAccFetchPdschSymbolPower(__selectorString__, timeout, out pdschDataPowerMean, out pdschDmrsPowerMean, out pdschPtrsPowerMean);
+                status = Session.Impl.ModAccFetchPdschSymbolPower(selectorStringOut, timeout, out pdschDataPowerMean, out pdschDmrsPowerMean, out pdschPtrsPowerMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchPdschEvmDataSubblockFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPdschDataEvm(string selectorString, double timeout, out double pdschDataRmsEvmMean, out double pdschDataPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The scalar form of the PDSCH data EVM pair.
-                __result__ = Session.Impl.ModAccFetchPdschDataEvm(__selectorString__, timeout, out pdschDataRmsEvmMean, out pdschDataPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPdschDataEvm(selectorStringOut, timeout, out pdschDataRmsEvmMean, out pdschDataPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchPdschEvmDmrsSubblockFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPdschDmrsEvm(string selectorString, double timeout, out double pdschDmrsRmsEvmMean, out double pdschDmrsPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The scalar form of the PDSCH DMRS EVM pair.
-                __result__ = Session.Impl.ModAccFetchPdschDmrsEvm(__selectorString__, timeout, out pdschDmrsRmsEvmMean, out pdschDmrsPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPdschDmrsEvm(selectorStringOut, timeout, out pdschDmrsRmsEvmMean, out pdschDmrsPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchSpectralFlatnessArrayFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchSpectralFlatnessArray(string selectorString, double timeout, ref double[] range1MaximumToRange1Minimum, ref double[] range2MaximumToRange2Minimum, ref double[] range1MaximumToRange2Minimum, ref double[] range2MaximumToRange1Minimum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The array form of the four cross-range
                 // flatness figures, in the same order as the parameters.
-                __result__ = Session.Impl.ModAccFetchSpectralFlatnessArray(__selectorString__, timeout, ref range1MaximumToRange1Minimum, ref range2MaximumToRange2Minimum, ref range1MaximumToRange2Minimum, ref range2MaximumToRange1Minimum);
+                status = Session.Impl.ModAccFetchSpectralFlatnessArray(selectorStringOut, timeout, ref range1MaximumToRange1Minimum, ref range2MaximumToRange2Minimum, ref range1MaximumToRange2Minimum, ref range2MaximumToRange1Minimum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchInBandEmissionMarginArrayFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchInBandEmissionMarginArray(string selectorString, double timeout, ref double[] inBandEmissionMargin)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The array form of the in-band emission
                 // margin.
-                __result__ = Session.Impl.ModAccFetchInBandEmissionMarginArray(__selectorString__, timeout, ref inBandEmissionMargin);
+                status = Session.Impl.ModAccFetchInBandEmissionMarginArray(selectorStringOut, timeout, ref inBandEmissionMargin);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchPdschPtrsEvmArrayFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPdschPtrsEvmArray(string selectorString, double timeout, ref double[] pdschPtrsRmsEvmMean, ref double[] pdschPtrsPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The array form of the PDSCH PTRS EVM pair.
-                __result__ = Session.Impl.ModAccFetchPdschPtrsEvmArray(__selectorString__, timeout, ref pdschPtrsRmsEvmMean, ref pdschPtrsPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPdschPtrsEvmArray(selectorStringOut, timeout, ref pdschPtrsRmsEvmMean, ref pdschPtrsPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchSpectralFlatness4ScalarsFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchSpectralFlatness(string selectorString, double timeout, out double range1MaximumToRange1Minimum, out double range2MaximumToRange2Minimum, out double range1MaximumToRange2Minimum, out double range2MaximumToRange1Minimum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The four cross-range figures come from one
                 // call, unlike the four matching getters.
-                __result__ = Session.Impl.ModAccFetchSpectralFlatness(__selectorString__, timeout, out range1MaximumToRange1Minimum, out range2MaximumToRange2Minimum, out range1MaximumToRange2Minimum, out range2MaximumToRange1Minimum);
+                status = Session.Impl.ModAccFetchSpectralFlatness(selectorStringOut, timeout, out range1MaximumToRange1Minimum, out range2MaximumToRange2Minimum, out range1MaximumToRange2Minimum, out range2MaximumToRange1Minimum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchInBandEmissionMarginScalarFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchInBandEmissionMargin(string selectorString, double timeout, out double inBandEmissionMargin)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. Reads the margin through the fetch path,
                 // where the timeout applies.
-                __result__ = Session.Impl.ModAccFetchInBandEmissionMargin(__selectorString__, timeout, out inBandEmissionMargin);
+                status = Session.Impl.ModAccFetchInBandEmissionMargin(selectorStringOut, timeout, out inBandEmissionMargin);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchPdschEvmPtrsFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPdschPtrsEvm(string selectorString, double timeout, out double pdschPtrsRmsEvmMean, out double pdschPtrsPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The scalar form of the PDSCH PTRS EVM pair.
-                __result__ = Session.Impl.ModAccFetchPdschPtrsEvm(__selectorString__, timeout, out pdschPtrsRmsEvmMean, out pdschPtrsPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPdschPtrsEvm(selectorStringOut, timeout, out pdschPtrsRmsEvmMean, out pdschPtrsPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchSyncEvmPssFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPssEvmArray(string selectorString, double timeout, ref double[] pssRmsEvmMean, ref double[] pssPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The array form of the PSS RMS and peak EVM.
-                __result__ = Session.Impl.ModAccFetchPssEvmArray(__selectorString__, timeout, ref pssRmsEvmMean, ref pssPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPssEvmArray(selectorStringOut, timeout, ref pssRmsEvmMean, ref pssPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchSyncEvmSssFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchSssEvmArray(string selectorString, double timeout, ref double[] sssRmsEvmMean, ref double[] sssPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The array form of the SSS RMS and peak EVM.
-                __result__ = Session.Impl.ModAccFetchSssEvmArray(__selectorString__, timeout, ref sssRmsEvmMean, ref sssPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchSssEvmArray(selectorStringOut, timeout, ref sssRmsEvmMean, ref sssPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchSyncEvmPbchDataFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPbchDataEvmArray(string selectorString, double timeout, ref double[] pbchDataRmsEvmMean, ref double[] pbchDataPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The array form of the PBCH data RMS and peak
                 // EVM.
-                __result__ = Session.Impl.ModAccFetchPbchDataEvmArray(__selectorString__, timeout, ref pbchDataRmsEvmMean, ref pbchDataPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPbchDataEvmArray(selectorStringOut, timeout, ref pbchDataRmsEvmMean, ref pbchDataPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchSyncEvmPbchDmrsFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPbchDmrsEvmArray(string selectorString, double timeout, ref double[] pbchDmrsRmsEvmMean, ref double[] pbchDmrsPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The array form of the PBCH DMRS RMS and peak
                 // EVM.
-                __result__ = Session.Impl.ModAccFetchPbchDmrsEvmArray(__selectorString__, timeout, ref pbchDmrsRmsEvmMean, ref pbchDmrsPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPbchDmrsEvmArray(selectorStringOut, timeout, ref pbchDmrsRmsEvmMean, ref pbchDmrsPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchSyncEvmPss2ScalarsFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPssEvm(string selectorString, double timeout, out double pssRmsEvmMean, out double pssPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The scalar form of the PSS pair, both values
                 // out from one call.
-                __result__ = Session.Impl.ModAccFetchPssEvm(__selectorString__, timeout, out pssRmsEvmMean, out pssPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPssEvm(selectorStringOut, timeout, out pssRmsEvmMean, out pssPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchSyncEvmSssFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchSssEvm(string selectorString, double timeout, out double sssRmsEvmMean, out double sssPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The scalar form of the SSS pair.
-                __result__ = Session.Impl.ModAccFetchSssEvm(__selectorString__, timeout, out sssRmsEvmMean, out sssPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchSssEvm(selectorStringOut, timeout, out sssRmsEvmMean, out sssPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchSyncEvmPbchDataFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPbchDataEvm(string selectorString, double timeout, out double pbchDataRmsEvmMean, out double pbchDataPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The scalar form of the PBCH data pair.
-                __result__ = Session.Impl.ModAccFetchPbchDataEvm(__selectorString__, timeout, out pbchDataRmsEvmMean, out pbchDataPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPbchDataEvm(selectorStringOut, timeout, out pbchDataRmsEvmMean, out pbchDataPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchSyncEvmPbchDmrsFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchPbchDmrsEvm(string selectorString, double timeout, out double pbchDmrsRmsEvmMean, out double pbchDmrsPeakEvmMaximum)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Hidden from the editor but public. The scalar form of the PBCH DMRS pair.
-                __result__ = Session.Impl.ModAccFetchPbchDmrsEvm(__selectorString__, timeout, out pbchDmrsRmsEvmMean, out pbchDmrsPeakEvmMaximum);
+                status = Session.Impl.ModAccFetchPbchDmrsEvm(selectorStringOut, timeout, out pbchDmrsRmsEvmMean, out pbchDmrsPeakEvmMaximum);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchSpectralFlatnessRange1ScalarFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchSpectralFlatnessRange1(string selectorString, double timeout, out double range1Maximum, out double range1Minimum, out int range1MaximumSubcarrierIndex, out int range1MinimumSubcarrierIndex)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Maximum, minimum and the two subcarrier indices for range 1 come from one call
                 // under one lock hold, so the indices match the extremes returned beside them. The
                 // four separate range 1 getters each take the lock on their own.
-                __result__ = Session.Impl.ModAccFetchSpectralFlatnessRange1(__selectorString__, timeout, out range1Maximum, out range1Minimum, out range1MaximumSubcarrierIndex, out range1MinimumSubcarrierIndex);
+                status = Session.Impl.ModAccFetchSpectralFlatnessRange1(selectorStringOut, timeout, out range1Maximum, out range1Minimum, out range1MaximumSubcarrierIndex, out range1MinimumSubcarrierIndex);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/methodBeta[@name="FetchSpectralFlatnessRange2ScalarFClBeta"]/*' />
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int FetchSpectralFlatnessRange2(string selectorString, double timeout, out double range2Maximum, out double range2Minimum, out int range2MaximumSubcarrierIndex, out int range2MinimumSubcarrierIndex)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The range 2 counterpart of FetchSpectralFlatnessRange1: four values from one
                 // call under one lock hold. The separate getters for the same four values give no
                 // such pairing.
-                __result__ = Session.Impl.ModAccFetchSpectralFlatnessRange2(__selectorString__, timeout, out range2Maximum, out range2Minimum, out range2MaximumSubcarrierIndex, out range2MinimumSubcarrierIndex);
+                status = Session.Impl.ModAccFetchSpectralFlatnessRange2(selectorStringOut, timeout, out range2Maximum, out range2Minimum, out range2MaximumSubcarrierIndex, out range2MinimumSubcarrierIndex);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPssRmsEvmPerSubcarrierMeanTraceRFSAMWaveformSFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPssRmsEvmPerSubcarrierMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> pssRmsEvmPerSubcarrierMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PSS per-subcarrier RMS EVM trace. The waveform is passed by ref and may come
                 // back as a different instance.
-                __result__ = Session.Impl.ModAccFetchPssRmsEvmPerSubcarrierMeanTrace(__selectorString__, timeout, ref pssRmsEvmPerSubcarrierMean);
+                status = Session.Impl.ModAccFetchPssRmsEvmPerSubcarrierMeanTrace(selectorStringOut, timeout, ref pssRmsEvmPerSubcarrierMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPssRmsEvmPerSymbolMeanTraceRFSAMWaveformSFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPssRmsEvmPerSymbolMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> pssRmsEvmPerSymbolMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PSS per-symbol trace, fetched separately from the per-subcarrier trace.
-                __result__ = Session.Impl.ModAccFetchPssRmsEvmPerSymbolMeanTrace(__selectorString__, timeout, ref pssRmsEvmPerSymbolMean);
+                status = Session.Impl.ModAccFetchPssRmsEvmPerSymbolMeanTrace(selectorStringOut, timeout, ref pssRmsEvmPerSymbolMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchSssRmsEvmPerSubcarrierMeanTraceRFSAMWaveformSFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchSssRmsEvmPerSubcarrierMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> sssRmsEvmPerSubcarrierMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // SSS per-subcarrier RMS EVM trace, with by-ref waveform handling.
-                __result__ = Session.Impl.ModAccFetchSssRmsEvmPerSubcarrierMeanTrace(__selectorString__, timeout, ref sssRmsEvmPerSubcarrierMean);
+                status = Session.Impl.ModAccFetchSssRmsEvmPerSubcarrierMeanTrace(selectorStringOut, timeout, ref sssRmsEvmPerSubcarrierMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchSssRmsEvmPerSymbolMeanTraceRFSAMWaveformSFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchSssRmsEvmPerSymbolMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> sssRmsEvmPerSymbolMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // SSS per-symbol trace, with its own lock hold.
-                __result__ = Session.Impl.ModAccFetchSssRmsEvmPerSymbolMeanTrace(__selectorString__, timeout, ref sssRmsEvmPerSymbolMean);
+                status = Session.Impl.ModAccFetchSssRmsEvmPerSymbolMeanTrace(selectorStringOut, timeout, ref sssRmsEvmPerSymbolMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPbchDataRmsEvmPerSubcarrierMeanTraceRFSAMWaveformSFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPbchDataRmsEvmPerSubcarrierMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> pbchDataRmsEvmPerSubcarrierMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PBCH data per-subcarrier trace, with by-ref waveform handling.
-                __result__ = Session.Impl.ModAccFetchPbchDataRmsEvmPerSubcarrierMeanTrace(__selectorString__, timeout, ref pbchDataRmsEvmPerSubcarrierMean);
+                status = Session.Impl.ModAccFetchPbchDataRmsEvmPerSubcarrierMeanTrace(selectorStringOut, timeout, ref pbchDataRmsEvmPerSubcarrierMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPbchDataRmsEvmPerSymbolMeanTraceRFSAMWaveformSFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPbchDataRmsEvmPerSymbolMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> pbchDataRmsEvmPerSymbolMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PBCH data per-symbol trace, with its own lock hold.
-                __result__ = Session.Impl.ModAccFetchPbchDataRmsEvmPerSymbolMeanTrace(__selectorString__, timeout, ref pbchDataRmsEvmPerSymbolMean);
+                status = Session.Impl.ModAccFetchPbchDataRmsEvmPerSymbolMeanTrace(selectorStringOut, timeout, ref pbchDataRmsEvmPerSymbolMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPbchDmrsRmsEvmPerSubcarrierMeanTraceRFSAMWaveformSFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPbchDmrsRmsEvmPerSubcarrierMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> pbchDmrsRmsEvmPerSubcarrierMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PBCH DMRS per-subcarrier trace, with by-ref waveform handling.
-                __result__ = Session.Impl.ModAccFetchPbchDmrsRmsEvmPerSubcarrierMeanTrace(__selectorString__, timeout, ref pbchDmrsRmsEvmPerSubcarrierMean);
+                status = Session.Impl.ModAccFetchPbchDmrsRmsEvmPerSubcarrierMeanTrace(selectorStringOut, timeout, ref pbchDmrsRmsEvmPerSubcarrierMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchPbchDmrsRmsEvmPerSymbolMeanTraceRFSAMWaveformSFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchPbchDmrsRmsEvmPerSymbolMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> pbchDmrsRmsEvmPerSymbolMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // PBCH DMRS per-symbol trace, with its own lock hold.
-                __result__ = Session.Impl.ModAccFetchPbchDmrsRmsEvmPerSymbolMeanTrace(__selectorString__, timeout, ref pbchDmrsRmsEvmPerSymbolMean);
+                status = Session.Impl.ModAccFetchPbchDmrsRmsEvmPerSymbolMeanTrace(selectorStringOut, timeout, ref pbchDmrsRmsEvmPerSymbolMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchIQGainImbalancePerSubcarrierMeanTraceRFSAMWaveformSFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchIQGainImbalancePerSubcarrierMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> IQGainImbalancePerSubcarrierMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Gain imbalance per subcarrier as a trace, beside the single mean value read by
                 // the getter above.
-                __result__ = Session.Impl.ModAccFetchIQGainImbalancePerSubcarrierMeanTrace(__selectorString__, timeout, ref IQGainImbalancePerSubcarrierMean);
+                status = Session.Impl.ModAccFetchIQGainImbalancePerSubcarrierMeanTrace(selectorStringOut, timeout, ref IQGainImbalancePerSubcarrierMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
 
         /// <include file='Comments.xml' path='comments/method[@name="FetchIQQuadratureErrorPerSubcarrierMeanTraceRFSAMWaveformSFloat32  the_RFmxNRMXModAccResultsMX"]/*' />
         public int FetchIQQuadratureErrorPerSubcarrierMeanTrace(string selectorString, double timeout, ref AnalogWaveform<float> IQQuadratureErrorPerSubcarrierMean)
         {
-            int __result__;
+            int status;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string __selectorString__ = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
+                string selectorStringOut = NationalInstruments.RFmx.NRMX.Internal.RFmxNRMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Quadrature error per subcarrier as a trace, the per-subcarrier companion to the
                 // quadrature error mean getter.
-                __result__ = Session.Impl.ModAccFetchIQQuadratureErrorPerSubcarrierMeanTrace(__selectorString__, timeout, ref IQQuadratureErrorPerSubcarrierMean);
+                status = Session.Impl.ModAccFetchIQQuadratureErrorPerSubcarrierMeanTrace(selectorStringOut, timeout, ref IQQuadratureErrorPerSubcarrierMean);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result__;
+            return status;
         }
     }
 }

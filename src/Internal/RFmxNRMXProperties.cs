@@ -36,9 +36,9 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             return GetBool((int)propertyId, selectorString, out value);
         }
 
-        internal int GetSbyte(RFmxNRMXPropertyId propertyId, string selectorString, out uint value)
+        internal int GetUInt(RFmxNRMXPropertyId propertyId, string selectorString, out uint value)
         {
-            return GetSbyte((int)propertyId, selectorString, out value);
+            return GetUInt((int)propertyId, selectorString, out value);
         }
 
         internal int SetDouble(RFmxNRMXPropertyId propertyId, string selectorString, double value)
@@ -61,9 +61,9 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             return SetBool((int)propertyId, selectorString, value);
         }
 
-        internal int SetSbyte(RFmxNRMXPropertyId propertyId, string selectorString, uint value)
+        internal int SetUInt(RFmxNRMXPropertyId propertyId, string selectorString, uint value)
         {
-            return SetSbyte((int)propertyId, selectorString, value);
+            return SetUInt((int)propertyId, selectorString, value);
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         /// Unsigned 32-bit values go through the U32 accessor; any new property of that type must
         /// use this same pair of get and set paths.
         /// </summary>
-        internal int GetSbyte(int propertyId, string selectorString, out uint value)
+        internal int GetUInt(int propertyId, string selectorString, out uint value)
         {
             return Session.Impl.GetAttributeU32(selectorString, propertyId, out value);
         }
@@ -128,10 +128,10 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         }
 
         /// <summary>
-        /// Uses the U32 setter to match GetSbyte; changing only one side would read and write the
+        /// Uses the U32 setter to match GetUInt; changing only one side would read and write the
         /// same property through different native types.
         /// </summary>
-        internal int SetSbyte(int propertyId, string selectorString, uint value)
+        internal int SetUInt(int propertyId, string selectorString, uint value)
         {
             return Session.Impl.SetAttributeU32(selectorString, propertyId, value);
         }
