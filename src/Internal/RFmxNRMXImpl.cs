@@ -1328,7 +1328,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 // is null.
                 rmsEvmPerSubcarrierMean = rmsEvmPerSubcarrierMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)rmsEvmPerSubcarrierMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 // RequestBuffer sizes the waveform's storage for arraySizeLocal samples. The
                 // returned array is the storage the driver writes into.
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
@@ -1358,7 +1358,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 rmsEvmPerSlotMean = rmsEvmPerSlotMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)rmsEvmPerSlotMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmPerSlotMeanTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -1381,7 +1381,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 rmsEvmPerSymbolMean = rmsEvmPerSymbolMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)rmsEvmPerSymbolMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -1404,7 +1404,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 peakEvmPerSubcarrierMaximum = peakEvmPerSubcarrierMaximum ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)peakEvmPerSubcarrierMaximum).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSubcarrierMaximumTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -1427,7 +1427,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 peakEvmPerSlotMaximum = peakEvmPerSlotMaximum ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)peakEvmPerSlotMaximum).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSlotMaximumTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -1450,7 +1450,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 peakEvmPerSymbolMaximum = peakEvmPerSymbolMaximum ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)peakEvmPerSymbolMaximum).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSymbolMaximumTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -1473,7 +1473,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 rmsEvmHighPerSymbolMean = rmsEvmHighPerSymbolMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)rmsEvmHighPerSymbolMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmHighPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -1496,7 +1496,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 rmsEvmLowPerSymbolMean = rmsEvmLowPerSymbolMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)rmsEvmLowPerSymbolMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmLowPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -1526,12 +1526,12 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 inBandEmission = inBandEmission ?? new AnalogWaveform<float>(arraySizeLocal);
                 var inBandEmissionService = ((System.IServiceProvider)inBandEmission).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)inBandEmissionService).InvalidateData();
+                inBandEmissionService.InvalidateData();
                 dummy = inBandEmissionService.RequestBuffer(arraySizeLocal).Array;
                 // Prepared before the fill call so the driver gets both buffers in one pass.
                 inBandEmissionMask = inBandEmissionMask ?? new AnalogWaveform<float>(arraySizeLocal);
                 var inBandEmissionMaskService = ((System.IServiceProvider)inBandEmissionMask).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)inBandEmissionMaskService).InvalidateData();
+                inBandEmissionMaskService.InvalidateData();
                 dummy1 = inBandEmissionMaskService.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchInBandEmissionTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, ref dummy1, arraySizeLocal, out dummySize));
                 // The same start and spacing are applied to both waveforms, so their samples stay
@@ -1639,15 +1639,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 spectralFlatness = spectralFlatness ?? new Spectrum<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)spectralFlatness).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
-                ((NationalInstruments.Restricted.ISpectrumService<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 spectralFlatnessLowerMask = spectralFlatnessLowerMask ?? new Spectrum<float>(arraySizeLocal);
                 var service1 = ((System.IServiceProvider)spectralFlatnessLowerMask).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
-                ((NationalInstruments.Restricted.ISpectrumService<float>)service1).InvalidateData();
+                service1.InvalidateData();
                 dummy1 = service1.RequestBuffer(arraySizeLocal).Array;
                 spectralFlatnessUpperMask = spectralFlatnessUpperMask ?? new Spectrum<float>(arraySizeLocal);
                 var service2 = ((System.IServiceProvider)spectralFlatnessUpperMask).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
-                ((NationalInstruments.Restricted.ISpectrumService<float>)service2).InvalidateData();
+                service2.InvalidateData();
                 dummy2 = service2.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchSpectralFlatnessTrace(InstrHandle, selectorString, timeout, out xStart, out dx, ref dummy, ref dummy1, ref dummy2, arraySizeLocal, out dummySize));
                 // Start frequency and spacing are set without events so each spectrum raises
@@ -2047,7 +2047,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 frequencyErrorPerSlotMaximum = frequencyErrorPerSlotMaximum ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)frequencyErrorPerSlotMaximum).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchFrequencyErrorPerSlotMaximumTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -2258,7 +2258,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 pssRmsEvmPerSubcarrierMean = pssRmsEvmPerSubcarrierMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)pssRmsEvmPerSubcarrierMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchPssRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -2281,7 +2281,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 pssRmsEvmPerSymbolMean = pssRmsEvmPerSymbolMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)pssRmsEvmPerSymbolMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchPssRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -2304,7 +2304,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 sssRmsEvmPerSubcarrierMean = sssRmsEvmPerSubcarrierMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)sssRmsEvmPerSubcarrierMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchSssRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -2327,7 +2327,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 sssRmsEvmPerSymbolMean = sssRmsEvmPerSymbolMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)sssRmsEvmPerSymbolMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchSssRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -2350,7 +2350,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 pbchDataRmsEvmPerSubcarrierMean = pbchDataRmsEvmPerSubcarrierMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)pbchDataRmsEvmPerSubcarrierMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDataRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -2373,7 +2373,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 pbchDataRmsEvmPerSymbolMean = pbchDataRmsEvmPerSymbolMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)pbchDataRmsEvmPerSymbolMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDataRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -2396,7 +2396,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 pbchDmrsRmsEvmPerSubcarrierMean = pbchDmrsRmsEvmPerSubcarrierMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)pbchDmrsRmsEvmPerSubcarrierMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDmrsRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -2419,7 +2419,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 pbchDmrsRmsEvmPerSymbolMean = pbchDmrsRmsEvmPerSymbolMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)pbchDmrsRmsEvmPerSymbolMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDmrsRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -2442,7 +2442,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 IQGainImbalancePerSubcarrierMean = IQGainImbalancePerSubcarrierMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)IQGainImbalancePerSubcarrierMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchIQGainImbalancePerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -2465,7 +2465,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 IQQuadratureErrorPerSubcarrierMean = IQQuadratureErrorPerSubcarrierMean ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)IQQuadratureErrorPerSubcarrierMean).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchIQQuadratureErrorPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -2723,11 +2723,11 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 spectrum = spectrum ?? new Spectrum<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)spectrum).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
-                ((NationalInstruments.Restricted.ISpectrumService<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 compositeMask = compositeMask ?? new Spectrum<float>(arraySizeLocal);
                 var service1 = ((System.IServiceProvider)compositeMask).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
-                ((NationalInstruments.Restricted.ISpectrumService<float>)service1).InvalidateData();
+                service1.InvalidateData();
                 dummy1 = service1.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.SemFetchSpectrum(InstrHandle, selectorString, timeout, out xStart, out dx, ref dummy, ref dummy1, arraySizeLocal, out dummySize));
                 service.SetStartFrequencyNoChangedEvent(xStart);
@@ -2818,7 +2818,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 spectrum = spectrum ?? new Spectrum<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)spectrum).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
-                ((NationalInstruments.Restricted.ISpectrumService<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.AcpFetchSpectrum(InstrHandle, selectorString, timeout, out xStart, out dx, ref dummy, arraySizeLocal, out dummySize));
                 service.SetStartFrequencyNoChangedEvent(xStart);
@@ -2846,7 +2846,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 absolutePowersTrace = absolutePowersTrace ?? new Spectrum<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)absolutePowersTrace).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
-                ((NationalInstruments.Restricted.ISpectrumService<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.AcpFetchAbsolutePowersTrace(InstrHandle, selectorString, timeout, traceIndex, out xStart, out dx, ref dummy, arraySizeLocal, out dummySize));
                 service.SetStartFrequencyNoChangedEvent(xStart);
@@ -2870,7 +2870,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 relativePowersTrace = relativePowersTrace ?? new Spectrum<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)relativePowersTrace).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
-                ((NationalInstruments.Restricted.ISpectrumService<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.AcpFetchRelativePowersTrace(InstrHandle, selectorString, timeout, traceIndex, out xStart, out dx, ref dummy, arraySizeLocal, out dummySize));
                 service.SetStartFrequencyNoChangedEvent(xStart);
@@ -2920,7 +2920,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 spectrum = spectrum ?? new Spectrum<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)spectrum).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
-                ((NationalInstruments.Restricted.ISpectrumService<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ChpFetchSpectrum(InstrHandle, selectorString, timeout, out xStart, out dx, ref dummy, arraySizeLocal, out dummySize));
                 service.SetStartFrequencyNoChangedEvent(xStart);
@@ -2944,7 +2944,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 windowedSignalPower = windowedSignalPower ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)windowedSignalPower).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.PvtFetchWindowedSignalPowerTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -2967,7 +2967,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 spectrum = spectrum ?? new Spectrum<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)spectrum).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
-                ((NationalInstruments.Restricted.ISpectrumService<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ObwFetchSpectrum(InstrHandle, selectorString, timeout, out xStart, out dx, ref dummy, arraySizeLocal, out dummySize));
                 service.SetStartFrequencyNoChangedEvent(xStart);
@@ -3045,11 +3045,11 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 signalPower = signalPower ?? new AnalogWaveform<float>(arraySizeLocal);
                 var signalPowerService = ((System.IServiceProvider)signalPower).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)signalPowerService).InvalidateData();
+                signalPowerService.InvalidateData();
                 dummy = signalPowerService.RequestBuffer(arraySizeLocal).Array;
                 absoluteLimit = absoluteLimit ?? new AnalogWaveform<float>(arraySizeLocal);
                 var absoluteLimitService = ((System.IServiceProvider)absoluteLimit).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)absoluteLimitService).InvalidateData();
+                absoluteLimitService.InvalidateData();
                 dummy1 = absoluteLimitService.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.PvtFetchSignalPowerTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, ref dummy1, arraySizeLocal, out dummySize));
                 signalPowerService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
@@ -3074,7 +3074,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             {
                 power = power ?? new AnalogWaveform<float>(arraySizeLocal);
                 var service = ((System.IServiceProvider)power).GetService(typeof(NationalInstruments.Restricted.IAnalogWaveformService2<float>)) as NationalInstruments.Restricted.IAnalogWaveformService2<float>;
-                ((NationalInstruments.Restricted.IAnalogWaveformService2<float>)service).InvalidateData();
+                service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.TxpFetchPowerTrace(InstrHandle, selectorString, timeout, out xIncrement, out dxIncrement, ref dummy, arraySizeLocal, out dummySize));
                 service.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dxIncrement), new PrecisionTimeSpan(xIncrement)));
