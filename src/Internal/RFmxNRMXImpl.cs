@@ -1642,13 +1642,13 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 spectralFlatnessLowerMask = spectralFlatnessLowerMask ?? new Spectrum<float>(arraySizeLocal);
-                var service1 = ((System.IServiceProvider)spectralFlatnessLowerMask).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
-                service1.InvalidateData();
-                dummy1 = service1.RequestBuffer(arraySizeLocal).Array;
+                var lowerMaskService = ((System.IServiceProvider)spectralFlatnessLowerMask).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
+                lowerMaskService.InvalidateData();
+                dummy1 = lowerMaskService.RequestBuffer(arraySizeLocal).Array;
                 spectralFlatnessUpperMask = spectralFlatnessUpperMask ?? new Spectrum<float>(arraySizeLocal);
-                var service2 = ((System.IServiceProvider)spectralFlatnessUpperMask).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
-                service2.InvalidateData();
-                dummy2 = service2.RequestBuffer(arraySizeLocal).Array;
+                var upperMaskService = ((System.IServiceProvider)spectralFlatnessUpperMask).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
+                upperMaskService.InvalidateData();
+                dummy2 = upperMaskService.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.ModAccFetchSpectralFlatnessTrace(InstrHandle, selectorString, timeout, out xStart, out dx, ref dummy, ref dummy1, ref dummy2, arraySizeLocal, out dummySize));
                 // Start frequency and spacing are set without events so each spectrum raises
                 // exactly one change notification, after its axis is complete.
@@ -1656,12 +1656,12 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 service.SetFrequencyIncrementNoChangedEvent(dx);
                 // SpectrumDataChanged covers the whole buffer, from 0 to SampleCount.
                 service.OnChanged(0, spectralFlatness.SampleCount, SpectrumDataChanged);
-                service1.SetStartFrequencyNoChangedEvent(xStart);
-                service1.SetFrequencyIncrementNoChangedEvent(dx);
-                service1.OnChanged(0, spectralFlatnessLowerMask.SampleCount, SpectrumDataChanged);
-                service2.SetStartFrequencyNoChangedEvent(xStart);
-                service2.SetFrequencyIncrementNoChangedEvent(dx);
-                service2.OnChanged(0, spectralFlatnessUpperMask.SampleCount, SpectrumDataChanged);
+                lowerMaskService.SetStartFrequencyNoChangedEvent(xStart);
+                lowerMaskService.SetFrequencyIncrementNoChangedEvent(dx);
+                lowerMaskService.OnChanged(0, spectralFlatnessLowerMask.SampleCount, SpectrumDataChanged);
+                upperMaskService.SetStartFrequencyNoChangedEvent(xStart);
+                upperMaskService.SetFrequencyIncrementNoChangedEvent(dx);
+                upperMaskService.OnChanged(0, spectralFlatnessUpperMask.SampleCount, SpectrumDataChanged);
             }
 
             return error;
@@ -2726,16 +2726,16 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 service.InvalidateData();
                 dummy = service.RequestBuffer(arraySizeLocal).Array;
                 compositeMask = compositeMask ?? new Spectrum<float>(arraySizeLocal);
-                var service1 = ((System.IServiceProvider)compositeMask).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
-                service1.InvalidateData();
-                dummy1 = service1.RequestBuffer(arraySizeLocal).Array;
+                var compositeMaskService = ((System.IServiceProvider)compositeMask).GetService(typeof(NationalInstruments.Restricted.ISpectrumService<float>)) as NationalInstruments.Restricted.ISpectrumService<float>;
+                compositeMaskService.InvalidateData();
+                dummy1 = compositeMaskService.RequestBuffer(arraySizeLocal).Array;
                 error = TestForError(RFmxNRMXNativeMethods.SemFetchSpectrum(InstrHandle, selectorString, timeout, out xStart, out dx, ref dummy, ref dummy1, arraySizeLocal, out dummySize));
                 service.SetStartFrequencyNoChangedEvent(xStart);
                 service.SetFrequencyIncrementNoChangedEvent(dx);
                 service.OnChanged(0, spectrum.SampleCount, SpectrumDataChanged);
-                service1.SetStartFrequencyNoChangedEvent(xStart);
-                service1.SetFrequencyIncrementNoChangedEvent(dx);
-                service1.OnChanged(0, compositeMask.SampleCount, SpectrumDataChanged);
+                compositeMaskService.SetStartFrequencyNoChangedEvent(xStart);
+                compositeMaskService.SetFrequencyIncrementNoChangedEvent(dx);
+                compositeMaskService.OnChanged(0, compositeMask.SampleCount, SpectrumDataChanged);
             }
 
             return error;
@@ -3102,17 +3102,17 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         {
             int error;
             string commaSeperatedNames;
-            int attrVal;
+            int defaultResultExistsInt;
 
             // The raw status is saved before checking. A negative one throws on the next line, so
             // the value returned is never negative.
-            error = RFmxNRMXNativeMethods.GetAllNamedResultNames(InstrHandle, selectorString, out commaSeperatedNames, out attrVal);
+            error = RFmxNRMXNativeMethods.GetAllNamedResultNames(InstrHandle, selectorString, out commaSeperatedNames, out defaultResultExistsInt);
             TestForError(error);
             // A result of "a,,b" yields two names, because empty entries are dropped. An empty
             // string yields an empty array.
             resultNames = SplitStringByComma(commaSeperatedNames);
             // Any nonzero flag means a default result exists.
-            defaultResultExists = System.Convert.ToBoolean(attrVal);
+            defaultResultExists = System.Convert.ToBoolean(defaultResultExistsInt);
             return error;
         }
 

@@ -36,11 +36,11 @@ namespace NationalInstruments.RFmx.InstrMX
         {
             // This is the parameter name reported by the validation helpers, so it must match the
             // method's parameter name.
-            const string sName = "signalName";
+            const string parameterName = "signalName";
             // The qualifier is stripped before the emptiness check. A name made only of a
             // qualifier therefore fails in the next step rather than here.
-            string internalSignalName = RFmxNRMXParameterCheck.ValidateAndRemoveSignalQualifier(signalName, sName);
-            RFmxNRMXParameterCheck.ValidateSignalNotEmpty(internalSignalName, sName);
+            string internalSignalName = RFmxNRMXParameterCheck.ValidateAndRemoveSignalQualifier(signalName, parameterName);
+            RFmxNRMXParameterCheck.ValidateSignalNotEmpty(internalSignalName, parameterName);
             return RFmxNRMXSignalConfiguration.GetNRSignalConfiguration(instrSession, internalSignalName);
         }
 
@@ -59,11 +59,11 @@ namespace NationalInstruments.RFmx.InstrMX
         {
             // This is the parameter name reported by the validation helpers, so it must match the
             // method's parameter name.
-            const string sName = "listName";
-            string internalListName = RFmxNRMXParameterCheck.ValidateAndRemoveListQualifier(listName, sName);
+            const string parameterName = "listName";
+            string internalListName = RFmxNRMXParameterCheck.ValidateAndRemoveListQualifier(listName, parameterName);
             // A list name that is empty once its qualifier is removed is rejected before any
             // session lookup.
-            RFmxNRMXParameterCheck.ValidateListNotEmpty(internalListName, sName);
+            RFmxNRMXParameterCheck.ValidateListNotEmpty(internalListName, parameterName);
             return RFmxNRMXListUtility.GetList(instrSession, internalListName);
         }
 
