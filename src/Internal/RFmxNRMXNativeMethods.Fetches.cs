@@ -236,7 +236,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             return RFmxNR_SEMFetchSubblockPower(instrumentHandle, selectorString, timeout, out subblockPower);
         }
 
-        internal static int ModAccFetchPuschDemodulatedBits(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref sbyte[] bits, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPuschDemodulatedBits(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref sbyte[] bits, int arraySize, out int actualArraySize)
         {
             // The array is forwarded by value, not by ref, so the native side can only write into
             // the caller's existing buffer. It cannot replace the array reference, which means the
@@ -245,7 +245,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             return RFmxNR_ModAccFetchPUSCHDemodulatedBits(instrumentHandle, selectorString, timeout, bits, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPuschDataConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] puschDataConstellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPuschDataConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] puschDataConstellation, int arraySize, out int actualArraySize)
         {
             // The ComplexSingle buffer is passed by value, so the native call fills it in place
             // and the caller's reference never changes. The actualArraySize result reports the
@@ -253,12 +253,12 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             return RFmxNR_ModAccFetchPUSCHDataConstellationTrace(instrumentHandle, selectorString, timeout, puschDataConstellation, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPuschDmrsConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] puschDmrsConstellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPuschDmrsConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] puschDmrsConstellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchPUSCHDMRSConstellationTrace(instrumentHandle, selectorString, timeout, puschDmrsConstellation, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPuschPtrsConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] puschPtrsConstellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPuschPtrsConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] puschPtrsConstellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchPUSCHPTRSConstellationTrace(instrumentHandle, selectorString, timeout, puschPtrsConstellation, arraySize, out actualArraySize);
         }
@@ -268,7 +268,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         /// sample i lies at x0 + i * dx. For example, with x0 = -10 and dx = 2, sample 3 sits at
         /// -4. The axis values are not stored in the array itself.
         /// </summary>
-        internal static unsafe int ModAccFetchRmsEvmPerSubcarrierMeanTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float[] rmsEvmPerSubcarrierMean, int arraySize, out int actualArraySize)
+        internal static unsafe int ModAccFetchRmsEvmPerSubcarrierMeanTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, ref float[] rmsEvmPerSubcarrierMean, int arraySize, out int actualArraySize)
         {
             // The float array is pinned only for the duration of this block, so the garbage
             // collector cannot move it while native code writes through the pointer. The pointer
@@ -284,7 +284,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         /// This is the same pinning and axis pattern as the per-subcarrier trace, with one sample
         /// per slot.
         /// </summary>
-        internal static unsafe int ModAccFetchRmsEvmPerSlotMeanTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float[] rmsEvmPerSlotMean, int arraySize, out int actualArraySize)
+        internal static unsafe int ModAccFetchRmsEvmPerSlotMeanTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, ref float[] rmsEvmPerSlotMean, int arraySize, out int actualArraySize)
         {
             fixed (float* rmsEvmPerSlotMeanPtr = rmsEvmPerSlotMean)
             {
@@ -296,7 +296,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         /// This is the same pinning and axis pattern as the per-subcarrier trace, with one sample
         /// per symbol.
         /// </summary>
-        internal static unsafe int ModAccFetchRmsEvmPerSymbolMeanTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float[] rmsEvmPerSymbolMean, int arraySize, out int actualArraySize)
+        internal static unsafe int ModAccFetchRmsEvmPerSymbolMeanTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, ref float[] rmsEvmPerSymbolMean, int arraySize, out int actualArraySize)
         {
             fixed (float* rmsEvmPerSymbolMeanPtr = rmsEvmPerSymbolMean)
             {
@@ -308,7 +308,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         /// This is the peak (maximum) counterpart of the RMS per-subcarrier trace. The pinning and
         /// the x0/dx axis rule are the same.
         /// </summary>
-        internal static unsafe int ModAccFetchPeakEvmPerSubcarrierMaximumTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float[] peakEvmPerSubcarrierMaximum, int arraySize, out int actualArraySize)
+        internal static unsafe int ModAccFetchPeakEvmPerSubcarrierMaximumTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, ref float[] peakEvmPerSubcarrierMaximum, int arraySize, out int actualArraySize)
         {
             fixed (float* peakEvmPerSubcarrierMaximumPtr = peakEvmPerSubcarrierMaximum)
             {
@@ -319,7 +319,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         /// <summary>
         /// This is the peak per-slot counterpart. The pinning and axis rules match the RMS traces.
         /// </summary>
-        internal static unsafe int ModAccFetchPeakEvmPerSlotMaximumTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float[] peakEvmPerSlotMaximum, int arraySize, out int actualArraySize)
+        internal static unsafe int ModAccFetchPeakEvmPerSlotMaximumTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, ref float[] peakEvmPerSlotMaximum, int arraySize, out int actualArraySize)
         {
             fixed (float* peakEvmPerSlotMaximumPtr = peakEvmPerSlotMaximum)
             {
@@ -331,7 +331,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         /// This is the peak per-symbol counterpart. The pinning and axis rules match the RMS
         /// traces.
         /// </summary>
-        internal static unsafe int ModAccFetchPeakEvmPerSymbolMaximumTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float[] peakEvmPerSymbolMaximum, int arraySize, out int actualArraySize)
+        internal static unsafe int ModAccFetchPeakEvmPerSymbolMaximumTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, ref float[] peakEvmPerSymbolMaximum, int arraySize, out int actualArraySize)
         {
             fixed (float* peakEvmPerSymbolMaximumPtr = peakEvmPerSymbolMaximum)
             {
@@ -343,7 +343,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         /// This uses the same pinning and axis rules as the other per-symbol traces, and fetches
         /// the high variant.
         /// </summary>
-        internal static unsafe int ModAccFetchRmsEvmHighPerSymbolMeanTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float[] rmsEvmHighPerSymbolMean, int arraySize, out int actualArraySize)
+        internal static unsafe int ModAccFetchRmsEvmHighPerSymbolMeanTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, ref float[] rmsEvmHighPerSymbolMean, int arraySize, out int actualArraySize)
         {
             fixed (float* rmsEvmHighPerSymbolMeanPtr = rmsEvmHighPerSymbolMean)
             {
@@ -355,7 +355,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         /// This uses the same pinning and axis rules as the other per-symbol traces, and fetches
         /// the low variant.
         /// </summary>
-        internal static unsafe int ModAccFetchRmsEvmLowPerSymbolMeanTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float[] rmsEvmLowPerSymbolMean, int arraySize, out int actualArraySize)
+        internal static unsafe int ModAccFetchRmsEvmLowPerSymbolMeanTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, ref float[] rmsEvmLowPerSymbolMean, int arraySize, out int actualArraySize)
         {
             fixed (float* rmsEvmLowPerSymbolMeanPtr = rmsEvmLowPerSymbolMean)
             {
@@ -363,7 +363,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             }
         }
 
-        internal static unsafe int ModAccFetchInBandEmissionTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float[] inBandEmission, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float[] inBandEmissionMask, int arraySize, out int actualArraySize)
+        internal static unsafe int ModAccFetchInBandEmissionTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, ref float[] inBandEmission, ref float[] inBandEmissionMask, int arraySize, out int actualArraySize)
         {
             // Both buffers are pinned together and filled from a single arraySize, so each one
             // should be at least that long. Element i of the mask lines up with element i of the
@@ -374,21 +374,21 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             }
         }
 
-        internal static int ModAccFetchCompositeMagnitudeAndPhaseErrorArray(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double[] compositeRmsMagnitudeErrorMean, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double[] compositePeakMagnitudeErrorMaximum, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double[] compositeRmsPhaseErrorMean, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double[] compositePeakPhaseErrorMaximum, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchCompositeMagnitudeAndPhaseErrorArray(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref double[] compositeRmsMagnitudeErrorMean, ref double[] compositePeakMagnitudeErrorMaximum, ref double[] compositeRmsPhaseErrorMean, ref double[] compositePeakPhaseErrorMaximum, int arraySize, out int actualArraySize)
         {
             // The four result arrays share one arraySize and one actualArraySize, so a buffer
             // shorter than the others cannot be described. Allocate all four with the same length.
             return RFmxNR_ModAccFetchCompositeMagnitudeAndPhaseErrorArray(instrumentHandle, selectorString, timeout, compositeRmsMagnitudeErrorMean, compositePeakMagnitudeErrorMaximum, compositeRmsPhaseErrorMean, compositePeakPhaseErrorMaximum, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchSubblockInBandEmissionTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double[] subblockInBandEmission, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double[] subblockInBandEmissionMask, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double[] subblockInBandEmissionRBIndices, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchSubblockInBandEmissionTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref double[] subblockInBandEmission, ref double[] subblockInBandEmissionMask, ref double[] subblockInBandEmissionRBIndices, int arraySize, out int actualArraySize)
         {
             // The emission, mask and RB index arrays share one length, so element i of each
             // describes the same point. The RB indices come back as doubles, not integers.
             return RFmxNR_ModAccFetchSubblockInBandEmissionTrace(instrumentHandle, selectorString, timeout, subblockInBandEmission, subblockInBandEmissionMask, subblockInBandEmissionRBIndices, arraySize, out actualArraySize);
         }
 
-        internal static unsafe int ModAccFetchSpectralFlatnessTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float[] spectralFlatness, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float[] spectralFlatnessLowerMask, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float[] spectralFlatnessUpperMask, int arraySize, out int actualArraySize)
+        internal static unsafe int ModAccFetchSpectralFlatnessTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double x0, out double dx, ref float[] spectralFlatness, ref float[] spectralFlatnessLowerMask, ref float[] spectralFlatnessUpperMask, int arraySize, out int actualArraySize)
         {
             // Three buffers are pinned in one statement and share a single arraySize and
             // actualArraySize. The measured trace and the lower and upper masks are indexed in
@@ -398,19 +398,19 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 return RFmxNR_ModAccFetchSpectralFlatnessTrace(instrumentHandle, selectorString, timeout, out x0, out dx, spectralFlatnessPtr, spectralFlatnessLowerMaskPtr, spectralFlatnessUpperMaskPtr, arraySize, out actualArraySize);
             }
         }
-        internal static int ModAccFetchPdschDemodulatedBits(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref sbyte[] bits, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPdschDemodulatedBits(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref sbyte[] bits, int arraySize, out int actualArraySize)
         {
             // This is passed the same way as the PUSCH bits call: the caller's buffer is filled in
             // place and arraySize is taken independently of the array length.
             return RFmxNR_ModAccFetchPDSCHDemodulatedBits(instrumentHandle, selectorString, timeout, bits, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPdschDmrsConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] pdschDmrsConstellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPdschDmrsConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] pdschDmrsConstellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchPDSCHDMRSConstellationTrace(instrumentHandle, selectorString, timeout, pdschDmrsConstellation, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPdschPtrsConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] pdschPtrsConstellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPdschPtrsConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] pdschPtrsConstellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchPDSCHPTRSConstellationTrace(instrumentHandle, selectorString, timeout, pdschPtrsConstellation, arraySize, out actualArraySize);
         }
@@ -420,62 +420,62 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         /// contract: the caller's array is filled in place, up to arraySize, and the produced count
         /// is reported through actualArraySize.
         /// </summary>
-        internal static int ModAccFetchPdschQpskConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] qpskConstellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPdschQpskConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] qpskConstellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchPDSCHQPSKConstellationTrace(instrumentHandle, selectorString, timeout, qpskConstellation, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPdsch16QamConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] qam16Constellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPdsch16QamConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] qam16Constellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchPDSCH16QAMConstellationTrace(instrumentHandle, selectorString, timeout, qam16Constellation, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPdsch64QamConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] qam64Constellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPdsch64QamConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] qam64Constellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchPDSCH64QAMConstellationTrace(instrumentHandle, selectorString, timeout, qam64Constellation, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPdsch256QamConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] qam256Constellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPdsch256QamConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] qam256Constellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchPDSCH256QAMConstellationTrace(instrumentHandle, selectorString, timeout, qam256Constellation, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPdsch1024QamConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] qam1024Constellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPdsch1024QamConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] qam1024Constellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchPDSCH1024QAMConstellationTrace(instrumentHandle, selectorString, timeout, qam1024Constellation, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPdsch8PskConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] psk8Constellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPdsch8PskConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] psk8Constellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchPDSCH8PSKConstellationTrace(instrumentHandle, selectorString, timeout, psk8Constellation, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPssConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] pssConstellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPssConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] pssConstellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchPSSConstellationTrace(instrumentHandle, selectorString, timeout, pssConstellation, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchSssConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] sssConstellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchSssConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] sssConstellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchSSSConstellationTrace(instrumentHandle, selectorString, timeout, sssConstellation, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPbchDataConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] pbchDataConstellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPbchDataConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] pbchDataConstellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchPBCHDataConstellationTrace(instrumentHandle, selectorString, timeout, pbchDataConstellation, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPbchDmrsConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] pbchDmrsConstellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPbchDmrsConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] pbchDmrsConstellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchPBCHDMRSConstellationTrace(instrumentHandle, selectorString, timeout, pbchDmrsConstellation, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPdschDataConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref NationalInstruments.ComplexSingle[] pdschDataConstellation, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPdschDataConstellationTrace(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref NationalInstruments.ComplexSingle[] pdschDataConstellation, int arraySize, out int actualArraySize)
         {
             return RFmxNR_ModAccFetchPDSCHDataConstellationTrace(instrumentHandle, selectorString, timeout, pdschDataConstellation, arraySize, out actualArraySize);
         }
 
-        internal static int ModAccFetchPdschSymbolPowerArray(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double[] pdschDataPowerMean, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double[] pdschDmrsPowerMean, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double[] pdschPtrsPowerMean, int arraySize, out int actualArraySize)
+        internal static int ModAccFetchPdschSymbolPowerArray(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ref double[] pdschDataPowerMean, ref double[] pdschDmrsPowerMean, ref double[] pdschPtrsPowerMean, int arraySize, out int actualArraySize)
         {
             // The data, DMRS and PTRS power arrays share one arraySize, so size all three alike.
             return RFmxNR_ModAccFetchPDSCHSymbolPowerArray(instrumentHandle, selectorString, timeout, pdschDataPowerMean, pdschDmrsPowerMean, pdschPtrsPowerMean, arraySize, out actualArraySize);
